@@ -1,0 +1,42 @@
+using System;
+using Windows.UI.Xaml.Documents;
+using Uno.UI.DataBinding;
+
+namespace App1.Wasm
+{
+	/// <summary>
+	/// Binding entry for PlaceContentLinkProvider. Like the contact provider, it inherits every
+	/// member from ContentLinkProvider.
+	/// </summary>
+	internal static class MetadataBuilder_469
+	{
+		/// <summary>
+		/// Builds a <see cref="BindableType"/> for Type <see cref="Windows.UI.Xaml.Documents.PlaceContentLinkProvider"/> and parent type <see cref="Windows.UI.Xaml.Documents.ContentLinkProvider"/>.
+		/// </summary>
+		internal static IBindableType Build() => Build(null);
+
+		/// <summary>
+		/// Builds a <see cref="BindableType"/> for Type <see cref="Windows.UI.Xaml.Documents.PlaceContentLinkProvider"/> and parent type <see cref="Windows.UI.Xaml.Documents.ContentLinkProvider"/>, and using the given parent.
+		/// </summary>
+		internal static IBindableType Build(BindableType parent)
+		{
+			// The count of 4 matches the four members the base builder registers.
+			BindableType type = parent ?? new BindableType(standardPropertyCount: 4, type: typeof(Windows.UI.Xaml.Documents.PlaceContentLinkProvider));
+			// The base runs without a null parent, so only this type's activator is installed.
+			MetadataBuilder_461.Build(type);
+
+			if (parent is null)
+			{
+				// No parent, so define activator here
+				type.AddActivator(CreateInstance);
+			}
+
+			return type;
+		}
+
+		private static object CreateInstance()
+		{
+			return new Windows.UI.Xaml.Documents.PlaceContentLinkProvider();
+		}
+	}
+}

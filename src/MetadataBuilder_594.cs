@@ -1,0 +1,58 @@
+#pragma warning disable 169 // CS0169: The field '{fieldName}' is never used
+#pragma warning disable 414 // CS0414: Field is assigned but its value is never used
+#pragma warning disable 649 // CS0649: Field is never assigned to
+#pragma warning disable 1591
+
+using Uno.Xaml;
+using Uno.UI.Xaml;
+using Uno.UI.DataBinding;
+using Windows.UI.Xaml;
+using Uno.Extensions;
+
+namespace App1.Wasm
+{
+	/// <summary>
+	/// Registers SplitCloseThemeAnimation so it can be created and bound at runtime without
+	/// reflection.
+	/// </summary>
+	internal static class MetadataBuilder_594 
+	{
+		internal static Uno.UI.DataBinding.IBindableType Build() => Build(null);
+
+		internal static Uno.UI.DataBinding.IBindableType Build(global::Uno.UI.DataBinding.BindableType parent)
+		{
+			// A caller passing its own builder gets this type's entries added to that builder
+			// instead of a new one.
+			var builder = parent ?? new Uno.UI.DataBinding.BindableType(21, typeof(global::Windows.UI.Xaml.Media.Animation.SplitCloseThemeAnimation));
+
+			// The shared entries go in first, so the eleven properties below are added after them.
+			global::App1.Wasm.MetadataBuilder_532.Build(builder);
+
+
+			// The activator is added only when this class made the builder, so a caller's builder
+			// keeps its own activator.
+			if(parent == null)
+			{
+				builder.AddActivator(CreateInstance);
+			}
+
+			// The eleven dependency properties are registered in alphabetical order, whether or
+			// not a caller supplied the builder. The list matches SplitOpenThemeAnimation name for
+			// name, so a property added to one of the two likely belongs in the other as well.
+			builder.AddProperty(global::Windows.UI.Xaml.Media.Animation.SplitCloseThemeAnimation.ClosedLengthProperty);
+			builder.AddProperty(global::Windows.UI.Xaml.Media.Animation.SplitCloseThemeAnimation.ClosedTargetNameProperty);
+			builder.AddProperty(global::Windows.UI.Xaml.Media.Animation.SplitCloseThemeAnimation.ClosedTargetProperty);
+			builder.AddProperty(global::Windows.UI.Xaml.Media.Animation.SplitCloseThemeAnimation.ContentTargetNameProperty);
+			builder.AddProperty(global::Windows.UI.Xaml.Media.Animation.SplitCloseThemeAnimation.ContentTargetProperty);
+			builder.AddProperty(global::Windows.UI.Xaml.Media.Animation.SplitCloseThemeAnimation.ContentTranslationDirectionProperty);
+			builder.AddProperty(global::Windows.UI.Xaml.Media.Animation.SplitCloseThemeAnimation.ContentTranslationOffsetProperty);
+			builder.AddProperty(global::Windows.UI.Xaml.Media.Animation.SplitCloseThemeAnimation.OffsetFromCenterProperty);
+			builder.AddProperty(global::Windows.UI.Xaml.Media.Animation.SplitCloseThemeAnimation.OpenedLengthProperty);
+			builder.AddProperty(global::Windows.UI.Xaml.Media.Animation.SplitCloseThemeAnimation.OpenedTargetNameProperty);
+			builder.AddProperty(global::Windows.UI.Xaml.Media.Animation.SplitCloseThemeAnimation.OpenedTargetProperty);
+			return builder;
+		}
+
+		private static object CreateInstance() => new global::Windows.UI.Xaml.Media.Animation.SplitCloseThemeAnimation();
+	}
+}
