@@ -21,7 +21,7 @@ namespace App1.Wasm
 		internal static IBindableType Build(BindableType parent)
 		{
 			// With a parent this line reuses the caller's entry, and the count 30 is ignored.
-			BindableType type = parent ?? new BindableType(standardPropertyCount: 30, type: typeof(Windows.UI.Xaml.Documents.Bold));
+			BindableType type = parent ?? new BindableType(typeDepth: 30, type: typeof(Windows.UI.Xaml.Documents.Bold));
 			// Span's builder registers Inlines and then chains down to Inline, all into this same
 			// entry.
 			MetadataBuilder_458.Build(type);

@@ -22,7 +22,7 @@ namespace App1.Wasm
 		{
 			// When called from a derived builder, the derived type's entry is used and 30 is never
 			// applied.
-			BindableType type = parent ?? new BindableType(standardPropertyCount: 30, type: typeof(Windows.UI.Xaml.Documents.Span));
+			BindableType type = parent ?? new BindableType(typeDepth: 30, type: typeof(Windows.UI.Xaml.Documents.Span));
 			// Inline's members must be added first, so the chain fills members from the base type
 			// upward.
 			MetadataBuilder_459.Build(type);

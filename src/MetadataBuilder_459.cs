@@ -22,7 +22,7 @@ namespace App1.Wasm
 		{
 			// Used directly, this builds an entry with a count of 29. When derived builders pass
 			// their own entry, that entry is used instead.
-			BindableType type = parent ?? new BindableType(standardPropertyCount: 29, type: typeof(Windows.UI.Xaml.Documents.Inline));
+			BindableType type = parent ?? new BindableType(typeDepth: 29, type: typeof(Windows.UI.Xaml.Documents.Inline));
 			// Every member comes from MetadataBuilder_455, applied to the shared entry.
 			MetadataBuilder_455.Build(type);
 

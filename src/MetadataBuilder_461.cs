@@ -22,7 +22,7 @@ namespace App1.Wasm
 		{
 			// A caller-supplied entry is filled in place, so the subclass's type and activator are
 			// kept.
-			BindableType type = parent ?? new BindableType(standardPropertyCount: 4, type: typeof(Windows.UI.Xaml.Documents.ContentLinkProvider));
+			BindableType type = parent ?? new BindableType(typeDepth: 4, type: typeof(Windows.UI.Xaml.Documents.ContentLinkProvider));
 
 			if (parent is null)
 			{

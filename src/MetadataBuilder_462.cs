@@ -21,7 +21,7 @@ namespace App1.Wasm
 		internal static IBindableType Build(BindableType parent)
 		{
 			// The count of 44 only applies when this builder creates the entry itself.
-			BindableType type = parent ?? new BindableType(standardPropertyCount: 44, type: typeof(Windows.UI.Xaml.Documents.ContentLink));
+			BindableType type = parent ?? new BindableType(typeDepth: 44, type: typeof(Windows.UI.Xaml.Documents.ContentLink));
 			// Inline's members are registered first into the same entry.
 			MetadataBuilder_459.Build(type);
 

@@ -21,7 +21,7 @@ namespace App1.Wasm
 		{
 			// The count of 44 is the same as ContentLink's. It is ignored when a parent entry is
 			// supplied.
-			BindableType type = parent ?? new BindableType(standardPropertyCount: 44, type: typeof(Windows.UI.Xaml.Documents.Hyperlink));
+			BindableType type = parent ?? new BindableType(typeDepth: 44, type: typeof(Windows.UI.Xaml.Documents.Hyperlink));
 			// Span's chain must run first so the inherited Inlines and Inline members are present.
 			MetadataBuilder_458.Build(type);
 

@@ -20,7 +20,7 @@ namespace App1.Wasm
 		internal static IBindableType Build(BindableType parent)
 		{
 			// The count of 30 only takes effect when no parent entry is passed.
-			BindableType type = parent ?? new BindableType(standardPropertyCount: 30, type: typeof(Windows.UI.Xaml.Documents.InlineUIContainer));
+			BindableType type = parent ?? new BindableType(typeDepth: 30, type: typeof(Windows.UI.Xaml.Documents.InlineUIContainer));
 			// Inline's members are registered first, into the same entry.
 			MetadataBuilder_459.Build(type);
 

@@ -20,7 +20,7 @@ namespace App1.Wasm
 		internal static IBindableType Build(BindableType parent)
 		{
 			// When a parent is passed, its entry and count are kept and 30 is unused.
-			BindableType type = parent ?? new BindableType(standardPropertyCount: 30, type: typeof(Windows.UI.Xaml.Documents.Italic));
+			BindableType type = parent ?? new BindableType(typeDepth: 30, type: typeof(Windows.UI.Xaml.Documents.Italic));
 			// Span's builder fills Inlines and Inline's members into this entry.
 			MetadataBuilder_458.Build(type);
 

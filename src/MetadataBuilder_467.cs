@@ -20,7 +20,7 @@ namespace App1.Wasm
 		internal static IBindableType Build(BindableType parent)
 		{
 			// The count of 29 matches Inline's, since nothing is added here.
-			BindableType type = parent ?? new BindableType(standardPropertyCount: 29, type: typeof(Windows.UI.Xaml.Documents.LineBreak));
+			BindableType type = parent ?? new BindableType(typeDepth: 29, type: typeof(Windows.UI.Xaml.Documents.LineBreak));
 			// Inline's members go into the same entry before the activator check.
 			MetadataBuilder_459.Build(type);
 

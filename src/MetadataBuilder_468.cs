@@ -20,7 +20,7 @@ namespace App1.Wasm
 		internal static IBindableType Build(BindableType parent)
 		{
 			// The count of 36 applies only when this builder creates the entry.
-			BindableType type = parent ?? new BindableType(standardPropertyCount: 36, type: typeof(Windows.UI.Xaml.Documents.Paragraph));
+			BindableType type = parent ?? new BindableType(typeDepth: 36, type: typeof(Windows.UI.Xaml.Documents.Paragraph));
 			// Base members are registered first, into the same entry.
 			MetadataBuilder_454.Build(type);
 

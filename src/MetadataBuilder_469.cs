@@ -21,7 +21,7 @@ namespace App1.Wasm
 		internal static IBindableType Build(BindableType parent)
 		{
 			// The count of 4 matches the four members the base builder registers.
-			BindableType type = parent ?? new BindableType(standardPropertyCount: 4, type: typeof(Windows.UI.Xaml.Documents.PlaceContentLinkProvider));
+			BindableType type = parent ?? new BindableType(typeDepth: 4, type: typeof(Windows.UI.Xaml.Documents.PlaceContentLinkProvider));
 			// The base runs without a null parent, so only this type's activator is installed.
 			MetadataBuilder_461.Build(type);
 

@@ -20,7 +20,7 @@ namespace App1.Wasm
 		internal static IBindableType Build(BindableType parent)
 		{
 			// The count of 31 is Inline's 29 plus the two dependency properties registered here.
-			BindableType type = parent ?? new BindableType(standardPropertyCount: 31, type: typeof(Windows.UI.Xaml.Documents.Run));
+			BindableType type = parent ?? new BindableType(typeDepth: 31, type: typeof(Windows.UI.Xaml.Documents.Run));
 			// Inline's members are added first, into the same entry.
 			MetadataBuilder_459.Build(type);
 

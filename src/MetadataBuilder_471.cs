@@ -21,7 +21,7 @@ namespace App1.Wasm
 		{
 			// When a parent is supplied, it is filled in place and its activator is left
 			// untouched.
-			BindableType type = parent ?? new BindableType(standardPropertyCount: 4, type: typeof(Windows.UI.Xaml.Documents.TextHighlighterBase));
+			BindableType type = parent ?? new BindableType(typeDepth: 4, type: typeof(Windows.UI.Xaml.Documents.TextHighlighterBase));
 
 			if (parent is null)
 			{

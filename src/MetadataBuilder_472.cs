@@ -16,7 +16,7 @@ namespace App1.Wasm
 		/// </summary>
 		internal static IBindableType Build(BindableType parent)
 		{
-			BindableType type = parent ?? new BindableType(standardPropertyCount: 30, type: typeof(Windows.UI.Xaml.Documents.Underline));
+			BindableType type = parent ?? new BindableType(typeDepth: 30, type: typeof(Windows.UI.Xaml.Documents.Underline));
 			MetadataBuilder_458.Build(type);
 
 			if (parent is null)

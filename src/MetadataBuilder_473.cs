@@ -21,7 +21,7 @@ namespace App1.Wasm
 		internal static IBindableType Build(BindableType parent)
 		{
 			// The count of 5 matches the five members registered below.
-			BindableType type = parent ?? new BindableType(standardPropertyCount: 5, type: typeof(Windows.UI.Xaml.Input.InputScope));
+			BindableType type = parent ?? new BindableType(typeDepth: 5, type: typeof(Windows.UI.Xaml.Input.InputScope));
 
 			if (parent is null)
 			{

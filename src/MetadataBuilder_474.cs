@@ -20,7 +20,7 @@ namespace App1.Wasm
 		internal static IBindableType Build(BindableType parent)
 		{
 			// A supplied parent entry is reused as is, and the count of 5 is skipped.
-			BindableType type = parent ?? new BindableType(standardPropertyCount: 5, type: typeof(Windows.UI.Xaml.Input.InputScopeName));
+			BindableType type = parent ?? new BindableType(typeDepth: 5, type: typeof(Windows.UI.Xaml.Input.InputScopeName));
 
 			if (parent is null)
 			{

@@ -21,7 +21,7 @@ namespace App1.Wasm
 		{
 			// The count of 8 matches the two accessor-based members plus the six dependency
 			// properties.
-			BindableType type = parent ?? new BindableType(standardPropertyCount: 8, type: typeof(Windows.UI.Xaml.Input.KeyboardAccelerator));
+			BindableType type = parent ?? new BindableType(typeDepth: 8, type: typeof(Windows.UI.Xaml.Input.KeyboardAccelerator));
 
 			if (parent is null)
 			{

@@ -40,9 +40,8 @@ namespace App1.Wasm
 			// The capacity 0xB (11) matches the 11 properties added below. A caller-supplied
 			// parent is reused as is, and this count is then ignored.
 			var bindableType = parent ?? new Uno.UI.DataBinding.BindableType(
-				platformType: typeof(global::Windows.UI.Xaml.Controls.SwipeItem),
-				treeWalker: null,
-				propertyCount: 0xB
+				type: typeof(global::Windows.UI.Xaml.Controls.SwipeItem),
+				typeDepth: 0xB
 			);
 			// Only the type that owns the entry gets this activator; when a subtype passes its
 			// entry in, it keeps its own CreateInstance.

@@ -39,9 +39,8 @@ namespace App1.Wasm
 		{
 			// 0x9 (9) is the capacity, but only 8 properties are added below.
 			var bindableType = parent ?? new Uno.UI.DataBinding.BindableType(
-				platformType: typeof(global::Windows.UI.Xaml.Controls.SwipeItems),
-				treeWalker: null,
-				propertyCount: 0x9
+				type: typeof(global::Windows.UI.Xaml.Controls.SwipeItems),
+				typeDepth: 0x9
 			);
 			if (parent == null)
 			{

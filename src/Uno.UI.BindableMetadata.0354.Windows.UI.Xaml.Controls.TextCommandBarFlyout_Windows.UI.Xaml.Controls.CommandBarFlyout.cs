@@ -38,9 +38,8 @@ namespace App1.Wasm
 		internal static Uno.UI.DataBinding.IBindableType Build(Uno.UI.DataBinding.BindableType parent)
 		{
 			var bindableType = parent ?? new Uno.UI.DataBinding.BindableType(
-				platformType: typeof(global::Windows.UI.Xaml.Controls.TextCommandBarFlyout),
-				treeWalker: null,
-				propertyCount: 0x15
+				type: typeof(global::Windows.UI.Xaml.Controls.TextCommandBarFlyout),
+				typeDepth: 0x15
 			);
 			// TextCommandBarFlyout declares no bindable properties of its own. Everything comes
 			// from the CommandBarFlyout builder, and only the activator is added.

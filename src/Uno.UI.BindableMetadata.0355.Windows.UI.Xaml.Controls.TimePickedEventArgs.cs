@@ -41,9 +41,8 @@ namespace App1.Wasm
 			// The capacity 0x6 (6) matches the six properties registered below. This type has no
 			// base builder call.
 			var bindableType = parent ?? new Uno.UI.DataBinding.BindableType(
-				platformType: typeof(global::Windows.UI.Xaml.Controls.TimePickedEventArgs),
-				treeWalker: null,
-				propertyCount: 0x6
+				type: typeof(global::Windows.UI.Xaml.Controls.TimePickedEventArgs),
+				typeDepth: 0x6
 			);
 			if (parent == null)
 			{

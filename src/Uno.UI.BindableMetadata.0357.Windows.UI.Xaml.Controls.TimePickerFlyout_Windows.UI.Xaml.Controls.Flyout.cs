@@ -38,9 +38,8 @@ namespace App1.Wasm
 		internal static Uno.UI.DataBinding.IBindableType Build(Uno.UI.DataBinding.BindableType parent)
 		{
 			var bindableType = parent ?? new Uno.UI.DataBinding.BindableType(
-				platformType: typeof(global::Windows.UI.Xaml.Controls.TimePickerFlyout),
-				treeWalker: null,
-				propertyCount: 0x16
+				type: typeof(global::Windows.UI.Xaml.Controls.TimePickerFlyout),
+				typeDepth: 0x16
 			);
 			// The Flyout builder adds the inherited part first. The capacity 0x16 (22) covers that
 			// and the three properties added below.

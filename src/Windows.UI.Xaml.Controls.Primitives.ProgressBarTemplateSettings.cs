@@ -28,15 +28,15 @@ namespace App1.Wasm
 			
 			// Every property here is read-only: the setter slot is null, so a binding can read
 			// these values but cannot write them.
-			meta.AddProperty("ContainerAnimationEndPosition", typeof(global::System.Double), instance => ((global::Windows.UI.Xaml.Controls.Primitives.ProgressBarTemplateSettings)instance).ContainerAnimationEndPosition, null);
-			meta.AddProperty("ContainerAnimationStartPosition", typeof(global::System.Double), instance => ((global::Windows.UI.Xaml.Controls.Primitives.ProgressBarTemplateSettings)instance).ContainerAnimationStartPosition, null);
-			meta.AddProperty("EllipseAnimationEndPosition", typeof(global::System.Double), instance => ((global::Windows.UI.Xaml.Controls.Primitives.ProgressBarTemplateSettings)instance).EllipseAnimationEndPosition, null);
-			meta.AddProperty("EllipseAnimationWellPosition", typeof(global::System.Double), instance => ((global::Windows.UI.Xaml.Controls.Primitives.ProgressBarTemplateSettings)instance).EllipseAnimationWellPosition, null);
-			meta.AddProperty("EllipseDiameter", typeof(global::System.Double), instance => ((global::Windows.UI.Xaml.Controls.Primitives.ProgressBarTemplateSettings)instance).EllipseDiameter, null);
-			meta.AddProperty("EllipseOffset", typeof(global::System.Double), instance => ((global::Windows.UI.Xaml.Controls.Primitives.ProgressBarTemplateSettings)instance).EllipseOffset, null);
-			meta.AddProperty("IndicatorLengthDelta", typeof(global::System.Double), instance => ((global::Windows.UI.Xaml.Controls.Primitives.ProgressBarTemplateSettings)instance).IndicatorLengthDelta, null);
-			meta.AddProperty("Dispatcher", typeof(global::Windows.UI.Core.CoreDispatcher), instance => ((global::Windows.UI.Xaml.Controls.Primitives.ProgressBarTemplateSettings)instance).Dispatcher, null);
-			meta.AddProperty("IsStoreInitialized", typeof(global::System.Boolean), instance => ((global::Windows.UI.Xaml.Controls.Primitives.ProgressBarTemplateSettings)instance).IsStoreInitialized, null);
+			meta.AddProperty("ContainerAnimationEndPosition", typeof(global::System.Double), (instance, precedence) => ((global::Windows.UI.Xaml.Controls.Primitives.ProgressBarTemplateSettings)instance).ContainerAnimationEndPosition, null);
+			meta.AddProperty("ContainerAnimationStartPosition", typeof(global::System.Double), (instance, precedence) => ((global::Windows.UI.Xaml.Controls.Primitives.ProgressBarTemplateSettings)instance).ContainerAnimationStartPosition, null);
+			meta.AddProperty("EllipseAnimationEndPosition", typeof(global::System.Double), (instance, precedence) => ((global::Windows.UI.Xaml.Controls.Primitives.ProgressBarTemplateSettings)instance).EllipseAnimationEndPosition, null);
+			meta.AddProperty("EllipseAnimationWellPosition", typeof(global::System.Double), (instance, precedence) => ((global::Windows.UI.Xaml.Controls.Primitives.ProgressBarTemplateSettings)instance).EllipseAnimationWellPosition, null);
+			meta.AddProperty("EllipseDiameter", typeof(global::System.Double), (instance, precedence) => ((global::Windows.UI.Xaml.Controls.Primitives.ProgressBarTemplateSettings)instance).EllipseDiameter, null);
+			meta.AddProperty("EllipseOffset", typeof(global::System.Double), (instance, precedence) => ((global::Windows.UI.Xaml.Controls.Primitives.ProgressBarTemplateSettings)instance).EllipseOffset, null);
+			meta.AddProperty("IndicatorLengthDelta", typeof(global::System.Double), (instance, precedence) => ((global::Windows.UI.Xaml.Controls.Primitives.ProgressBarTemplateSettings)instance).IndicatorLengthDelta, null);
+			meta.AddProperty("Dispatcher", typeof(global::Windows.UI.Core.CoreDispatcher), (instance, precedence) => ((global::Windows.UI.Xaml.Controls.Primitives.ProgressBarTemplateSettings)instance).Dispatcher, null);
+			meta.AddProperty("IsStoreInitialized", typeof(global::System.Boolean), (instance, precedence) => ((global::Windows.UI.Xaml.Controls.Primitives.ProgressBarTemplateSettings)instance).IsStoreInitialized, null);
 
 			// DataContext and TemplatedParent are added as dependency properties, not through
 			// getter lambdas.

@@ -21,14 +21,14 @@ namespace App1.Wasm
 			
 			// A null setter means binding can read these brushes, thicknesses and transitions but
 			// never assign them.
-			meta.AddProperty("BorderBrush", typeof(global::Windows.UI.Xaml.Media.Brush), instance => ((global::Windows.UI.Xaml.Controls.Primitives.SettingsFlyoutTemplateSettings)instance).BorderBrush, null);
-			meta.AddProperty("BorderThickness", typeof(global::Windows.UI.Xaml.Thickness), instance => ((global::Windows.UI.Xaml.Controls.Primitives.SettingsFlyoutTemplateSettings)instance).BorderThickness, null);
-			meta.AddProperty("ContentTransitions", typeof(global::Windows.UI.Xaml.Media.Animation.TransitionCollection), instance => ((global::Windows.UI.Xaml.Controls.Primitives.SettingsFlyoutTemplateSettings)instance).ContentTransitions, null);
-			meta.AddProperty("HeaderBackground", typeof(global::Windows.UI.Xaml.Media.Brush), instance => ((global::Windows.UI.Xaml.Controls.Primitives.SettingsFlyoutTemplateSettings)instance).HeaderBackground, null);
-			meta.AddProperty("HeaderForeground", typeof(global::Windows.UI.Xaml.Media.Brush), instance => ((global::Windows.UI.Xaml.Controls.Primitives.SettingsFlyoutTemplateSettings)instance).HeaderForeground, null);
-			meta.AddProperty("IconSource", typeof(global::Windows.UI.Xaml.Media.ImageSource), instance => ((global::Windows.UI.Xaml.Controls.Primitives.SettingsFlyoutTemplateSettings)instance).IconSource, null);
-			meta.AddProperty("Dispatcher", typeof(global::Windows.UI.Core.CoreDispatcher), instance => ((global::Windows.UI.Xaml.Controls.Primitives.SettingsFlyoutTemplateSettings)instance).Dispatcher, null);
-			meta.AddProperty("IsStoreInitialized", typeof(global::System.Boolean), instance => ((global::Windows.UI.Xaml.Controls.Primitives.SettingsFlyoutTemplateSettings)instance).IsStoreInitialized, null);
+			meta.AddProperty("BorderBrush", typeof(global::Windows.UI.Xaml.Media.Brush), (instance, precedence) => ((global::Windows.UI.Xaml.Controls.Primitives.SettingsFlyoutTemplateSettings)instance).BorderBrush, null);
+			meta.AddProperty("BorderThickness", typeof(global::Windows.UI.Xaml.Thickness), (instance, precedence) => ((global::Windows.UI.Xaml.Controls.Primitives.SettingsFlyoutTemplateSettings)instance).BorderThickness, null);
+			meta.AddProperty("ContentTransitions", typeof(global::Windows.UI.Xaml.Media.Animation.TransitionCollection), (instance, precedence) => ((global::Windows.UI.Xaml.Controls.Primitives.SettingsFlyoutTemplateSettings)instance).ContentTransitions, null);
+			meta.AddProperty("HeaderBackground", typeof(global::Windows.UI.Xaml.Media.Brush), (instance, precedence) => ((global::Windows.UI.Xaml.Controls.Primitives.SettingsFlyoutTemplateSettings)instance).HeaderBackground, null);
+			meta.AddProperty("HeaderForeground", typeof(global::Windows.UI.Xaml.Media.Brush), (instance, precedence) => ((global::Windows.UI.Xaml.Controls.Primitives.SettingsFlyoutTemplateSettings)instance).HeaderForeground, null);
+			meta.AddProperty("IconSource", typeof(global::Windows.UI.Xaml.Media.ImageSource), (instance, precedence) => ((global::Windows.UI.Xaml.Controls.Primitives.SettingsFlyoutTemplateSettings)instance).IconSource, null);
+			meta.AddProperty("Dispatcher", typeof(global::Windows.UI.Core.CoreDispatcher), (instance, precedence) => ((global::Windows.UI.Xaml.Controls.Primitives.SettingsFlyoutTemplateSettings)instance).Dispatcher, null);
+			meta.AddProperty("IsStoreInitialized", typeof(global::System.Boolean), (instance, precedence) => ((global::Windows.UI.Xaml.Controls.Primitives.SettingsFlyoutTemplateSettings)instance).IsStoreInitialized, null);
 
 			// DataContext and TemplatedParent come from dependency properties rather than getter
 			// lambdas.

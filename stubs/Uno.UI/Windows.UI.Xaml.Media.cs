@@ -1,0 +1,65 @@
+// Stand-in for the Uno.UI library: plain declarations of the Windows.UI.Xaml.Media types that App1.Wasm's binding metadata names.
+namespace Windows.UI.Xaml.Media
+{
+	public class Brush : global::Windows.UI.Xaml.DependencyObject
+	{
+	}
+
+	public class ImageSource
+	{
+	}
+
+	public class Matrix3DProjection : global::Windows.UI.Xaml.Media.Projection
+	{
+		public static global::Windows.UI.Xaml.DependencyProperty ProjectionMatrixProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("ProjectionMatrix", typeof(object));
+	}
+
+	public class PathFigure : global::Windows.UI.Xaml.DependencyObject
+	{
+		public static global::Windows.UI.Xaml.DependencyProperty StartPointProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("StartPoint", typeof(object));
+		public static global::Windows.UI.Xaml.DependencyProperty SegmentsProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("Segments", typeof(object));
+		public static global::Windows.UI.Xaml.DependencyProperty IsFilledProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("IsFilled", typeof(bool));
+		public static global::Windows.UI.Xaml.DependencyProperty IsClosedProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("IsClosed", typeof(bool));
+	}
+
+	public class PlaneProjection : global::Windows.UI.Xaml.Media.Projection
+	{
+		public static global::Windows.UI.Xaml.DependencyProperty CenterOfRotationXProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("CenterOfRotationX", typeof(double));
+		public static global::Windows.UI.Xaml.DependencyProperty CenterOfRotationYProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("CenterOfRotationY", typeof(double));
+		public static global::Windows.UI.Xaml.DependencyProperty CenterOfRotationZProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("CenterOfRotationZ", typeof(double));
+		public static global::Windows.UI.Xaml.DependencyProperty GlobalOffsetXProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("GlobalOffsetX", typeof(double));
+		public static global::Windows.UI.Xaml.DependencyProperty GlobalOffsetYProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("GlobalOffsetY", typeof(double));
+		public static global::Windows.UI.Xaml.DependencyProperty GlobalOffsetZProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("GlobalOffsetZ", typeof(double));
+		public static global::Windows.UI.Xaml.DependencyProperty LocalOffsetXProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("LocalOffsetX", typeof(double));
+		public static global::Windows.UI.Xaml.DependencyProperty LocalOffsetYProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("LocalOffsetY", typeof(double));
+		public static global::Windows.UI.Xaml.DependencyProperty LocalOffsetZProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("LocalOffsetZ", typeof(double));
+		public static global::Windows.UI.Xaml.DependencyProperty ProjectionMatrixProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("ProjectionMatrix", typeof(object));
+		public static global::Windows.UI.Xaml.DependencyProperty RotationXProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("RotationX", typeof(double));
+		public static global::Windows.UI.Xaml.DependencyProperty RotationYProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("RotationY", typeof(double));
+		public static global::Windows.UI.Xaml.DependencyProperty RotationZProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("RotationZ", typeof(double));
+	}
+
+	public class Projection : global::Windows.UI.Xaml.DependencyObject
+	{
+	}
+
+	public class RectangleGeometry : global::Windows.UI.Xaml.DependencyObject
+	{
+	}
+
+	public class Shadow : global::Windows.UI.Xaml.DependencyObject
+	{
+	}
+
+	public class ThemeShadow : global::Windows.UI.Xaml.Media.Shadow
+	{
+		public global::Windows.UI.Xaml.UIElementWeakCollection Receivers { get; }
+	}
+
+	public class TimelineMarker : global::Windows.UI.Xaml.DependencyObject
+	{
+		public static global::Windows.UI.Xaml.DependencyProperty TextProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("Text", typeof(string));
+		public static global::Windows.UI.Xaml.DependencyProperty TimeProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("Time", typeof(object));
+		public static global::Windows.UI.Xaml.DependencyProperty TypeProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("Type", typeof(object));
+	}
+}
