@@ -40,9 +40,8 @@ namespace App1.Wasm
 			// No activator is registered, so binding can describe this type but never create it.
 			// The AutomationPeer builder fills the inherited part.
 			var bindableType = parent ?? new Uno.UI.DataBinding.BindableType(
-				platformType: typeof(global::Windows.UI.Xaml.Controls.ToggleSplitButtonAutomationPeer),
-				treeWalker: null,
-				propertyCount: 0x8
+				type: typeof(global::Windows.UI.Xaml.Controls.ToggleSplitButtonAutomationPeer),
+				typeDepth: 0x8
 			);
 			MetadataBuilder_001.Build(bindableType);
 			// These calls run even when a parent entry is passed in, because no parent check

@@ -3,6 +3,7 @@ using System.Linq;
 using App1.Wasm;
 using Uno.UI.DataBinding;
 using Windows.UI.Xaml;
+using Windows.UI.Xaml.Automation.Peers;
 using Windows.UI.Xaml.Data;
 using Windows.UI.Xaml.Documents;
 using Xunit;
@@ -84,6 +85,18 @@ namespace App1.Wasm.Tests
 		}
 
 		[Fact]
+		public void A_peer_holds_the_members_of_its_base_peers_and_only_a_creatable_one_has_an_activator()
+		{
+			var comboBox = _provider.GetBindableTypeByType(typeof(ComboBoxAutomationPeer));
+
+			Assert.Null(comboBox.GetProperty("CanSelectMultiple").Setter);
+			Assert.NotNull(comboBox.GetProperty("EventsSource").Setter);
+			Assert.NotNull(comboBox.GetProperty("DataContext"));
+			Assert.Null(comboBox.CreateInstance);
+			Assert.IsType<PickerFlyoutPresenterAutomationPeer>(_provider.GetBindableTypeByType(typeof(PickerFlyoutPresenterAutomationPeer)).CreateInstance());
+		}
+
+		[Fact]
 		public void Every_known_type_gives_its_own_metadata_and_activator()
 		{
 			var known = typeof(DependencyObject).Assembly.GetTypes()
@@ -99,7 +112,7 @@ namespace App1.Wasm.Tests
 					Assert.Equal(pair.type, pair.metadata.CreateInstance().GetType());
 				}
 			});
-			Assert.Equal(78, known.Count);
+			Assert.Equal(138, known.Count);
 		}
 	}
 }

@@ -28,6 +28,16 @@ namespace Microsoft.UI.Xaml.Controls
 	{
 	}
 
+	public class NumberBoxAutomationPeer : global::Windows.UI.Xaml.Automation.Peers.AutomationPeer
+	{
+		public double Minimum { get; }
+		public double Maximum { get; }
+		public double Value { get; }
+		public double SmallChange { get; }
+		public double LargeChange { get; }
+		public bool IsReadOnly { get; }
+	}
+
 	public class PagerControlTemplateSettings : global::Windows.UI.Xaml.DependencyObject
 	{
 		public static global::Windows.UI.Xaml.DependencyProperty PagesProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("Pages", typeof(object));

@@ -6,4 +6,20 @@ namespace Windows.UI.Xaml.Automation
 		public static global::Windows.UI.Xaml.DependencyProperty ElementProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("Element", typeof(object));
 		public static global::Windows.UI.Xaml.DependencyProperty TypeProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("Type", typeof(object));
 	}
+
+	public enum ExpandCollapseState
+	{
+	}
+
+	public enum ToggleState
+	{
+	}
+
+	public enum WindowInteractionState
+	{
+	}
+
+	public enum WindowVisualState
+	{
+	}
 }

@@ -42,6 +42,11 @@ namespace Windows.UI.Xaml.Controls
 		public global::System.Type Type { get; }
 	}
 
+	public class DropDownButtonAutomationPeer : global::Windows.UI.Xaml.Automation.Peers.ButtonAutomationPeer
+	{
+		public global::Windows.UI.Xaml.Automation.ExpandCollapseState ExpandCollapseState { get; }
+	}
+
 	public interface ICommandBarElement
 	{
 	}
@@ -101,6 +106,12 @@ namespace Windows.UI.Xaml.Controls
 		public static global::Windows.UI.Xaml.DependencyProperty TimeProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("Time", typeof(object));
 		public static global::Windows.UI.Xaml.DependencyProperty MinuteIncrementProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("MinuteIncrement", typeof(int));
 		public static global::Windows.UI.Xaml.DependencyProperty ClockIdentifierProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("ClockIdentifier", typeof(string));
+	}
+
+	public class ToggleSplitButtonAutomationPeer : global::Windows.UI.Xaml.Automation.Peers.FrameworkElementAutomationPeer
+	{
+		public global::Windows.UI.Xaml.Automation.ExpandCollapseState ExpandCollapseState { get; }
+		public global::Windows.UI.Xaml.Automation.ToggleState ToggleState { get; }
 	}
 
 	public class TreeViewItemTemplateSettings : global::Windows.UI.Xaml.DependencyObject
