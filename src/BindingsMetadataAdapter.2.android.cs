@@ -13,9 +13,9 @@ namespace App1.Wasm
 		internal static Uno.UI.DataBinding.IBindableType Build(Uno.UI.DataBinding.BindableType parent)
 		{
 			// When a derived builder passes its BindableType in as parent, this builder only adds
-			// members to it. The type_index and type given here are used only when this builder is
+			// members to it. The typeDepth and type given here are used only when this builder is
 			// the entry point.
-			var bindableType = parent ?? new Uno.UI.DataBinding.BindableType(type_index: 5, type: typeof(global::Microsoft.UI.Xaml.Controls.Primitives.CornerRadiusFilterConverter));
+			var bindableType = parent ?? new Uno.UI.DataBinding.BindableType(typeDepth: 5, type: typeof(global::Microsoft.UI.Xaml.Controls.Primitives.CornerRadiusFilterConverter));
 
 			// An activator is added only when this type is being built for itself. Called as a
 			// base of a derived type, it adds none, so the derived builder's CreateInstance is the
@@ -61,7 +61,7 @@ namespace App1.Wasm
 		}
 		internal static Uno.UI.DataBinding.IBindableType Build(Uno.UI.DataBinding.BindableType parent)
 		{
-			var bindableType = parent ?? new Uno.UI.DataBinding.BindableType(type_index: 6, type: typeof(global::Microsoft.UI.Xaml.Controls.Primitives.CornerRadiusToThicknessConverter));
+			var bindableType = parent ?? new Uno.UI.DataBinding.BindableType(typeDepth: 6, type: typeof(global::Microsoft.UI.Xaml.Controls.Primitives.CornerRadiusToThicknessConverter));
 
 			if(parent == null)
 			{
@@ -93,7 +93,7 @@ namespace App1.Wasm
 		}
 		internal static Uno.UI.DataBinding.IBindableType Build(Uno.UI.DataBinding.BindableType parent)
 		{
-			var bindableType = parent ?? new Uno.UI.DataBinding.BindableType(type_index: 7, type: typeof(global::Microsoft.UI.Xaml.Controls.Primitives.ColumnMajorUniformToLargestGridLayout));
+			var bindableType = parent ?? new Uno.UI.DataBinding.BindableType(typeDepth: 7, type: typeof(global::Microsoft.UI.Xaml.Controls.Primitives.ColumnMajorUniformToLargestGridLayout));
 
 			// Base-type members are registered first, into this same BindableType, so this type's
 			// own properties are added after the inherited ones. Passing bindableType as parent
@@ -125,7 +125,7 @@ namespace App1.Wasm
 		}
 		internal static Uno.UI.DataBinding.IBindableType Build(Uno.UI.DataBinding.BindableType parent)
 		{
-			var bindableType = parent ?? new Uno.UI.DataBinding.BindableType(type_index: 174, type: typeof(global::Microsoft.UI.Xaml.Controls.Primitives.TabViewListView));
+			var bindableType = parent ?? new Uno.UI.DataBinding.BindableType(typeDepth: 174, type: typeof(global::Microsoft.UI.Xaml.Controls.Primitives.TabViewListView));
 
 			// Every member of this type comes from the base builder, so it adds no properties of
 			// its own. It only contributes the activator when built for itself.
@@ -155,7 +155,7 @@ namespace App1.Wasm
 			// No activator is ever added here, even when parent is null. This builder only
 			// supplies members to derived brush builders, and a BindableType built directly from
 			// it cannot create a Brush.
-			var bindableType = parent ?? new Uno.UI.DataBinding.BindableType(type_index: 7, type: typeof(global::Windows.UI.Xaml.Media.Brush));
+			var bindableType = parent ?? new Uno.UI.DataBinding.BindableType(typeDepth: 7, type: typeof(global::Windows.UI.Xaml.Media.Brush));
 
 			bindableType.AddProperty("Dispatcher", typeof(global::Windows.UI.Core.CoreDispatcher), GetDispatcher, null);
 			bindableType.AddProperty("IsStoreInitialized", typeof(bool), GetIsStoreInitialized, null);
@@ -184,7 +184,7 @@ namespace App1.Wasm
 		{
 			// This builder also never adds an activator, so only a concrete derived builder such
 			// as MetadataBuilder_092 makes these members creatable.
-			var bindableType = parent ?? new Uno.UI.DataBinding.BindableType(type_index: 12, type: typeof(global::Windows.UI.Xaml.Media.GradientBrush));
+			var bindableType = parent ?? new Uno.UI.DataBinding.BindableType(typeDepth: 12, type: typeof(global::Windows.UI.Xaml.Media.GradientBrush));
 
 			// The chain runs 092 to 093 to 094, so a RadialGradientBrush type gets the Brush
 			// members first, then the GradientBrush members, then its own.
@@ -211,10 +211,10 @@ namespace App1.Wasm
 		}
 		internal static Uno.UI.DataBinding.IBindableType Build(Uno.UI.DataBinding.BindableType parent)
 		{
-			// The same type_index value shows up for unrelated types in this set, for example 7
+			// The same typeDepth value shows up for unrelated types in this set, for example 7
 			// for ColumnMajorUniformToLargestGridLayout, Brush and StreamGeometry. Do not treat it
 			// as unique across builders.
-			var bindableType = parent ?? new Uno.UI.DataBinding.BindableType(type_index: 17, type: typeof(global::Microsoft.UI.Xaml.Media.RadialGradientBrush));
+			var bindableType = parent ?? new Uno.UI.DataBinding.BindableType(typeDepth: 17, type: typeof(global::Microsoft.UI.Xaml.Media.RadialGradientBrush));
 
 			MetadataBuilder_093.Build(bindableType);
 
@@ -245,7 +245,7 @@ namespace App1.Wasm
 		}
 		internal static Uno.UI.DataBinding.IBindableType Build(Uno.UI.DataBinding.BindableType parent)
 		{
-			var bindableType = parent ?? new Uno.UI.DataBinding.BindableType(type_index: 6, type: typeof(global::Windows.UI.Xaml.Media.Geometry));
+			var bindableType = parent ?? new Uno.UI.DataBinding.BindableType(typeDepth: 6, type: typeof(global::Windows.UI.Xaml.Media.Geometry));
 
 			if(parent == null)
 			{
@@ -282,7 +282,7 @@ namespace App1.Wasm
 		}
 		internal static Uno.UI.DataBinding.IBindableType Build(Uno.UI.DataBinding.BindableType parent)
 		{
-			var bindableType = parent ?? new Uno.UI.DataBinding.BindableType(type_index: 7, type: typeof(global::Uno.Media.StreamGeometry));
+			var bindableType = parent ?? new Uno.UI.DataBinding.BindableType(typeDepth: 7, type: typeof(global::Uno.Media.StreamGeometry));
 
 			// Geometry's builder adds an activator only when its parent is null. Because
 			// bindableType is passed in here, only the StreamGeometry activator below ends up
@@ -328,7 +328,7 @@ namespace App1.Wasm
 		}
 		internal static Uno.UI.DataBinding.IBindableType Build(Uno.UI.DataBinding.BindableType parent)
 		{
-			var bindableType = parent ?? new Uno.UI.DataBinding.BindableType(type_index: 118, type: typeof(global::Windows.UI.Xaml.Controls.ItemsStackPanel));
+			var bindableType = parent ?? new Uno.UI.DataBinding.BindableType(typeDepth: 118, type: typeof(global::Windows.UI.Xaml.Controls.ItemsStackPanel));
 
 			// ItemsStackPanel gets its base members from MetadataBuilder_035 before its own
 			// properties are added. ManagedItemsStackPanel in turn reuses this whole list through
@@ -385,7 +385,7 @@ namespace App1.Wasm
 		}
 		internal static Uno.UI.DataBinding.IBindableType Build(Uno.UI.DataBinding.BindableType parent)
 		{
-			var bindableType = parent ?? new Uno.UI.DataBinding.BindableType(type_index: 118, type: typeof(global::Uno.UI.Controls.ManagedItemsStackPanel));
+			var bindableType = parent ?? new Uno.UI.DataBinding.BindableType(typeDepth: 118, type: typeof(global::Uno.UI.Controls.ManagedItemsStackPanel));
 
 			// ManagedItemsStackPanel adds no members of its own. Everything comes from
 			// ItemsStackPanel's chain, and only the activator differs, so binding creates the
@@ -415,7 +415,7 @@ namespace App1.Wasm
 		{
 			// Like the Brush base, StateTriggerBase gets no activator. Only a concrete trigger
 			// such as AdaptiveTrigger can be created through this metadata.
-			var bindableType = parent ?? new Uno.UI.DataBinding.BindableType(type_index: 4, type: typeof(global::Windows.UI.Xaml.StateTriggerBase));
+			var bindableType = parent ?? new Uno.UI.DataBinding.BindableType(typeDepth: 4, type: typeof(global::Windows.UI.Xaml.StateTriggerBase));
 
 			bindableType.AddProperty("Dispatcher", typeof(global::Windows.UI.Core.CoreDispatcher), GetDispatcher, null);
 			bindableType.AddProperty("IsStoreInitialized", typeof(bool), GetIsStoreInitialized, null);
@@ -439,7 +439,7 @@ namespace App1.Wasm
 		}
 		internal static Uno.UI.DataBinding.IBindableType Build(Uno.UI.DataBinding.BindableType parent)
 		{
-			var bindableType = parent ?? new Uno.UI.DataBinding.BindableType(type_index: 6, type: typeof(global::Windows.UI.Xaml.AdaptiveTrigger));
+			var bindableType = parent ?? new Uno.UI.DataBinding.BindableType(typeDepth: 6, type: typeof(global::Windows.UI.Xaml.AdaptiveTrigger));
 
 			// AdaptiveTrigger's properties are added after the StateTriggerBase members are in
 			// place. MinWindowHeight and MinWindowWidth are dependency properties, so their get
@@ -471,7 +471,7 @@ namespace App1.Wasm
 		{
 			// FrameworkTemplate registers members only and has no activator. DataTemplate, through
 			// MetadataBuilder_101, supplies the factory.
-			var bindableType = parent ?? new Uno.UI.DataBinding.BindableType(type_index: 4, type: typeof(global::Windows.UI.Xaml.FrameworkTemplate));
+			var bindableType = parent ?? new Uno.UI.DataBinding.BindableType(typeDepth: 4, type: typeof(global::Windows.UI.Xaml.FrameworkTemplate));
 
 			bindableType.AddProperty("Dispatcher", typeof(global::Windows.UI.Core.CoreDispatcher), GetDispatcher, null);
 			bindableType.AddProperty("IsStoreInitialized", typeof(bool), GetIsStoreInitialized, null);
@@ -495,7 +495,7 @@ namespace App1.Wasm
 		}
 		internal static Uno.UI.DataBinding.IBindableType Build(Uno.UI.DataBinding.BindableType parent)
 		{
-			var bindableType = parent ?? new Uno.UI.DataBinding.BindableType(type_index: 4, type: typeof(global::Windows.UI.Xaml.DataTemplate));
+			var bindableType = parent ?? new Uno.UI.DataBinding.BindableType(typeDepth: 4, type: typeof(global::Windows.UI.Xaml.DataTemplate));
 
 			MetadataBuilder_102.Build(bindableType);
 
@@ -526,7 +526,7 @@ namespace App1.Wasm
 			// Unlike the Brush, StateTriggerBase and FrameworkTemplate bases, this base builder
 			// does add an activator when built for itself, so DependencyObjectCollectionBase can
 			// be created directly.
-			var bindableType = parent ?? new Uno.UI.DataBinding.BindableType(type_index: 4, type: typeof(global::Windows.UI.Xaml.DependencyObjectCollectionBase));
+			var bindableType = parent ?? new Uno.UI.DataBinding.BindableType(typeDepth: 4, type: typeof(global::Windows.UI.Xaml.DependencyObjectCollectionBase));
 
 			if(parent == null)
 			{
@@ -556,7 +556,7 @@ namespace App1.Wasm
 		}
 		internal static Uno.UI.DataBinding.IBindableType Build(Uno.UI.DataBinding.BindableType parent)
 		{
-			var bindableType = parent ?? new Uno.UI.DataBinding.BindableType(type_index: 4, type: typeof(global::Windows.UI.Xaml.DependencyObjectCollection));
+			var bindableType = parent ?? new Uno.UI.DataBinding.BindableType(typeDepth: 4, type: typeof(global::Windows.UI.Xaml.DependencyObjectCollection));
 
 			// DependencyObjectCollection reuses the base's members unchanged and replaces only the
 			// activator, because the base skips its own when a parent is passed.
@@ -586,7 +586,7 @@ namespace App1.Wasm
 			// TriggerBase is registered with its own activator and no base builder, so it carries
 			// only the common Dispatcher, IsStoreInitialized, DataContext and TemplatedParent
 			// members.
-			var bindableType = parent ?? new Uno.UI.DataBinding.BindableType(type_index: 4, type: typeof(global::Windows.UI.Xaml.TriggerBase));
+			var bindableType = parent ?? new Uno.UI.DataBinding.BindableType(typeDepth: 4, type: typeof(global::Windows.UI.Xaml.TriggerBase));
 
 			if(parent == null)
 			{

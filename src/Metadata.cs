@@ -32,8 +32,8 @@ namespace App1.Wasm
 		internal static global::Uno.UI.DataBinding.IBindableType Build(global::Uno.UI.DataBinding.BindableType parent)
 		{
 			var builder = parent ?? new global::Uno.UI.DataBinding.BindableType(
-				type: 11,
-				type0: typeof(global::Windows.UI.Xaml.Controls.WebViewBrush)
+				typeDepth: 11,
+				type: typeof(global::Windows.UI.Xaml.Controls.WebViewBrush)
 			);
 
 			// The base type's entries go onto the same builder first, so this type's own
@@ -73,8 +73,8 @@ namespace App1.Wasm
 		internal static global::Uno.UI.DataBinding.IBindableType Build(global::Uno.UI.DataBinding.BindableType parent)
 		{
 			var builder = parent ?? new global::Uno.UI.DataBinding.BindableType(
-				type: 125,
-				type0: typeof(global::Windows.UI.Xaml.Controls.WrapGrid)
+				typeDepth: 125,
+				type: typeof(global::Windows.UI.Xaml.Controls.WrapGrid)
 			);
 
 			global::App1.Wasm.MetadataBuilder_374.Build(builder);
@@ -109,8 +109,8 @@ namespace App1.Wasm
 		internal static global::Uno.UI.DataBinding.IBindableType Build(global::Uno.UI.DataBinding.BindableType parent)
 		{
 			var builder = parent ?? new global::Uno.UI.DataBinding.BindableType(
-				type: 107,
-				type0: typeof(global::Windows.UI.Xaml.Controls.AnimatedVisualPlayer)
+				typeDepth: 107,
+				type: typeof(global::Windows.UI.Xaml.Controls.AnimatedVisualPlayer)
 			);
 
 			global::App1.Wasm.MetadataBuilder_023.Build(builder);
@@ -147,8 +147,8 @@ namespace App1.Wasm
 		internal static global::Uno.UI.DataBinding.IBindableType Build(global::Uno.UI.DataBinding.BindableType parent)
 		{
 			var builder = parent ?? new global::Uno.UI.DataBinding.BindableType(
-				type: 133,
-				type0: typeof(global::Windows.UI.Xaml.Controls.ImplicitTextBlock)
+				typeDepth: 133,
+				type: typeof(global::Windows.UI.Xaml.Controls.ImplicitTextBlock)
 			);
 
 			// No activator is registered for this type, so binding can describe it but cannot
@@ -169,8 +169,8 @@ namespace App1.Wasm
 		internal static global::Uno.UI.DataBinding.IBindableType Build(global::Uno.UI.DataBinding.BindableType parent)
 		{
 			var builder = parent ?? new global::Uno.UI.DataBinding.BindableType(
-				type: 140,
-				type0: typeof(global::Windows.UI.Xaml.Controls.DatePickerSelector)
+				typeDepth: 140,
+				type: typeof(global::Windows.UI.Xaml.Controls.DatePickerSelector)
 			);
 
 			global::App1.Wasm.MetadataBuilder_026.Build(builder);
@@ -205,8 +205,8 @@ namespace App1.Wasm
 		internal static global::Uno.UI.DataBinding.IBindableType Build(global::Uno.UI.DataBinding.BindableType parent)
 		{
 			var builder = parent ?? new global::Uno.UI.DataBinding.BindableType(
-				type: 6,
-				type0: typeof(global::Windows.UI.Xaml.Controls.PersonPictureTemplateSettings)
+				typeDepth: 6,
+				type: typeof(global::Windows.UI.Xaml.Controls.PersonPictureTemplateSettings)
 			);
 
 			// This type has no base builder call, so every member it exposes, including the
@@ -220,14 +220,14 @@ namespace App1.Wasm
 			// properties, so they are registered by name with explicit accessors. A null setter
 			// makes them read-only to binding.
 			builder.AddProperty(
-				propertyName: "Dispatcher",
+				name: "Dispatcher",
 				type: typeof(global::Windows.UI.Core.CoreDispatcher),
 				getter: GetDispatcher,
 				setter: null
 			);
 
 			builder.AddProperty(
-				propertyName: "IsStoreInitialized",
+				name: "IsStoreInitialized",
 				type: typeof(global::System.Boolean),
 				getter: GetIsStoreInitialized,
 				setter: null
@@ -266,8 +266,8 @@ namespace App1.Wasm
 		internal static global::Uno.UI.DataBinding.IBindableType Build(global::Uno.UI.DataBinding.BindableType parent)
 		{
 			var builder = parent ?? new global::Uno.UI.DataBinding.BindableType(
-				type: 130,
-				type0: typeof(global::Windows.UI.Xaml.Controls.NativePivotPresenter)
+				typeDepth: 130,
+				type: typeof(global::Windows.UI.Xaml.Controls.NativePivotPresenter)
 			);
 
 			global::App1.Wasm.MetadataBuilder_022.Build(builder);
@@ -280,7 +280,7 @@ namespace App1.Wasm
 			// Items is read-only to binding. Binding can fetch the collection but cannot replace
 			// it.
 			builder.AddProperty(
-				propertyName: "Items",
+				name: "Items",
 				type: typeof(global::Windows.UI.Xaml.Controls.ItemCollection),
 				getter: GetItems,
 				setter: null
@@ -308,8 +308,8 @@ namespace App1.Wasm
 		internal static global::Uno.UI.DataBinding.IBindableType Build(global::Uno.UI.DataBinding.BindableType parent)
 		{
 			var builder = parent ?? new global::Uno.UI.DataBinding.BindableType(
-				type: 104,
-				type0: typeof(global::Windows.UI.Xaml.Controls.PopupBase)
+				typeDepth: 104,
+				type: typeof(global::Windows.UI.Xaml.Controls.PopupBase)
 			);
 
 			global::App1.Wasm.MetadataBuilder_023.Build(builder);
@@ -343,8 +343,8 @@ namespace App1.Wasm
 		internal static global::Uno.UI.DataBinding.IBindableType Build(global::Uno.UI.DataBinding.BindableType parent)
 		{
 			var builder = parent ?? new global::Uno.UI.DataBinding.BindableType(
-				type: 106,
-				type0: typeof(global::Windows.UI.Xaml.Controls.Popup)
+				typeDepth: 106,
+				type: typeof(global::Windows.UI.Xaml.Controls.Popup)
 			);
 
 			// Popup builds on PopupBase's members, so IsOpen, Child and the offsets are also
@@ -359,7 +359,7 @@ namespace App1.Wasm
 			// This is a plain property with both accessors, so binding can read and write it
 			// without the property system.
 			builder.AddProperty(
-				propertyName: "ShouldConstrainToRootBounds",
+				name: "ShouldConstrainToRootBounds",
 				type: typeof(global::System.Boolean),
 				getter: GetShouldConstrainToRootBounds,
 				setter: SetShouldConstrainToRootBounds
@@ -400,8 +400,8 @@ namespace App1.Wasm
 		internal static global::Uno.UI.DataBinding.IBindableType Build(global::Uno.UI.DataBinding.BindableType parent)
 		{
 			var builder = parent ?? new global::Uno.UI.DataBinding.BindableType(
-				type: 137,
-				type0: typeof(global::Windows.UI.Xaml.Controls.TimePickerSelector)
+				typeDepth: 137,
+				type: typeof(global::Windows.UI.Xaml.Controls.TimePickerSelector)
 			);
 
 			// Time picker and date picker selectors share the same base builder, so the inherited
@@ -435,8 +435,8 @@ namespace App1.Wasm
 		internal static global::Uno.UI.DataBinding.IBindableType Build(global::Uno.UI.DataBinding.BindableType parent)
 		{
 			var builder = parent ?? new global::Uno.UI.DataBinding.BindableType(
-				type: 110,
-				type0: typeof(global::Windows.UI.Xaml.Controls.WrapPanel)
+				typeDepth: 110,
+				type: typeof(global::Windows.UI.Xaml.Controls.WrapPanel)
 			);
 
 			global::App1.Wasm.MetadataBuilder_035.Build(builder);
@@ -447,21 +447,21 @@ namespace App1.Wasm
 			}
 
 			builder.AddProperty(
-				propertyName: "Orientation",
+				name: "Orientation",
 				type: typeof(global::Windows.UI.Xaml.Controls.Orientation),
 				getter: GetOrientation,
 				setter: SetOrientation
 			);
 
 			builder.AddProperty(
-				propertyName: "ItemWidth",
+				name: "ItemWidth",
 				type: typeof(global::System.Nullable<global::System.Single>),
 				getter: GetItemWidth,
 				setter: SetItemWidth
 			);
 
 			builder.AddProperty(
-				propertyName: "ItemHeight",
+				name: "ItemHeight",
 				type: typeof(global::System.Nullable<global::System.Single>),
 				getter: GetItemHeight,
 				setter: SetItemHeight
@@ -528,8 +528,8 @@ namespace App1.Wasm
 		internal static global::Uno.UI.DataBinding.IBindableType Build(global::Uno.UI.DataBinding.BindableType parent)
 		{
 			var builder = parent ?? new global::Uno.UI.DataBinding.BindableType(
-				type: 4,
-				type0: typeof(global::Windows.UI.Xaml.Controls.Maps.MapTileDataSource)
+				typeDepth: 4,
+				type: typeof(global::Windows.UI.Xaml.Controls.Maps.MapTileDataSource)
 			);
 
 			// This is the root of the map tile source chain and calls no base builder. The custom,
@@ -540,14 +540,14 @@ namespace App1.Wasm
 			}
 
 			builder.AddProperty(
-				propertyName: "Dispatcher",
+				name: "Dispatcher",
 				type: typeof(global::Windows.UI.Core.CoreDispatcher),
 				getter: GetDispatcher,
 				setter: null
 			);
 
 			builder.AddProperty(
-				propertyName: "IsStoreInitialized",
+				name: "IsStoreInitialized",
 				type: typeof(global::System.Boolean),
 				getter: GetIsStoreInitialized,
 				setter: null
@@ -580,8 +580,8 @@ namespace App1.Wasm
 		internal static global::Uno.UI.DataBinding.IBindableType Build(global::Uno.UI.DataBinding.BindableType parent)
 		{
 			var builder = parent ?? new global::Uno.UI.DataBinding.BindableType(
-				type: 4,
-				type0: typeof(global::Windows.UI.Xaml.Controls.Maps.CustomMapTileDataSource)
+				typeDepth: 4,
+				type: typeof(global::Windows.UI.Xaml.Controls.Maps.CustomMapTileDataSource)
 			);
 
 			// This type adds no members of its own; everything bindable comes from the shared tile
@@ -612,8 +612,8 @@ namespace App1.Wasm
 		internal static global::Uno.UI.DataBinding.IBindableType Build(global::Uno.UI.DataBinding.BindableType parent)
 		{
 			var builder = parent ?? new global::Uno.UI.DataBinding.BindableType(
-				type: 7,
-				type0: typeof(global::Windows.UI.Xaml.Controls.Maps.HttpMapTileDataSource)
+				typeDepth: 7,
+				type: typeof(global::Windows.UI.Xaml.Controls.Maps.HttpMapTileDataSource)
 			);
 
 			global::App1.Wasm.MetadataBuilder_389.Build(builder);
@@ -624,14 +624,14 @@ namespace App1.Wasm
 			}
 
 			builder.AddProperty(
-				propertyName: "UriFormatString",
+				name: "UriFormatString",
 				type: typeof(global::System.String),
 				getter: GetUriFormatString,
 				setter: SetUriFormatString
 			);
 
 			builder.AddProperty(
-				propertyName: "AllowCaching",
+				name: "AllowCaching",
 				type: typeof(global::System.Boolean),
 				getter: GetAllowCaching,
 				setter: SetAllowCaching
@@ -640,7 +640,7 @@ namespace App1.Wasm
 			// The headers dictionary is registered without a setter, so binding can only read the
 			// instance the source exposes.
 			builder.AddProperty(
-				propertyName: "AdditionalRequestHeaders",
+				name: "AdditionalRequestHeaders",
 				type: typeof(global::System.Collections.Generic.IDictionary<System.String, System.String>),
 				getter: GetAdditionalRequestHeaders,
 				setter: null
@@ -691,8 +691,8 @@ namespace App1.Wasm
 		internal static global::Uno.UI.DataBinding.IBindableType Build(global::Uno.UI.DataBinding.BindableType parent)
 		{
 			var builder = parent ?? new global::Uno.UI.DataBinding.BindableType(
-				type: 5,
-				type0: typeof(global::Windows.UI.Xaml.Controls.Maps.LocalMapTileDataSource)
+				typeDepth: 5,
+				type: typeof(global::Windows.UI.Xaml.Controls.Maps.LocalMapTileDataSource)
 			);
 
 			global::App1.Wasm.MetadataBuilder_389.Build(builder);
@@ -703,7 +703,7 @@ namespace App1.Wasm
 			}
 
 			builder.AddProperty(
-				propertyName: "UriFormatString",
+				name: "UriFormatString",
 				type: typeof(global::System.String),
 				getter: GetUriFormatString,
 				setter: SetUriFormatString
@@ -736,8 +736,8 @@ namespace App1.Wasm
 		internal static global::Uno.UI.DataBinding.IBindableType Build(global::Uno.UI.DataBinding.BindableType parent)
 		{
 			var builder = parent ?? new global::Uno.UI.DataBinding.BindableType(
-				type: 11,
-				type0: typeof(global::Windows.UI.Xaml.Controls.Maps.MapElement)
+				typeDepth: 11,
+				type: typeof(global::Windows.UI.Xaml.Controls.Maps.MapElement)
 			);
 
 			// MapElement has no base builder, so Dispatcher, IsStoreInitialized, DataContext and
@@ -748,14 +748,14 @@ namespace App1.Wasm
 			}
 
 			builder.AddProperty(
-				propertyName: "Dispatcher",
+				name: "Dispatcher",
 				type: typeof(global::Windows.UI.Core.CoreDispatcher),
 				getter: GetDispatcher,
 				setter: null
 			);
 
 			builder.AddProperty(
-				propertyName: "IsStoreInitialized",
+				name: "IsStoreInitialized",
 				type: typeof(global::System.Boolean),
 				getter: GetIsStoreInitialized,
 				setter: null
@@ -795,8 +795,8 @@ namespace App1.Wasm
 		internal static global::Uno.UI.DataBinding.IBindableType Build(global::Uno.UI.DataBinding.BindableType parent)
 		{
 			var builder = parent ?? new global::Uno.UI.DataBinding.BindableType(
-				type: 16,
-				type0: typeof(global::Windows.UI.Xaml.Controls.Maps.MapBillboard)
+				typeDepth: 16,
+				type: typeof(global::Windows.UI.Xaml.Controls.Maps.MapBillboard)
 			);
 
 			// No activator is registered even when this type is built on its own, so binding never
@@ -805,7 +805,7 @@ namespace App1.Wasm
 			global::App1.Wasm.MetadataBuilder_393.Build(builder);
 
 			builder.AddProperty(
-				propertyName: "Image",
+				name: "Image",
 				type: typeof(global::Windows.Storage.Streams.IRandomAccessStreamReference),
 				getter: GetImage,
 				setter: SetImage
@@ -813,7 +813,7 @@ namespace App1.Wasm
 
 			// ReferenceCamera has no setter, so binding can read it but not assign it.
 			builder.AddProperty(
-				propertyName: "ReferenceCamera",
+				name: "ReferenceCamera",
 				type: typeof(global::Windows.UI.Xaml.Controls.Maps.MapCamera),
 				getter: GetReferenceCamera,
 				setter: null

@@ -20,9 +20,9 @@ namespace App1.Wasm
 		/// </summary>
 		internal static IBindableType Build(BindableType parent)
 		{
-			// standardPropertyCount only matters when this builder creates the entry itself. When
+			// typeDepth only matters when this builder creates the entry itself. When
 			// a parent is passed in, the caller's count and type are kept.
-			BindableType type = parent ?? new BindableType(standardPropertyCount: 5, type: typeof(Windows.UI.Xaml.Documents.BlockCollection));
+			BindableType type = parent ?? new BindableType(typeDepth: 5, type: typeof(Windows.UI.Xaml.Documents.BlockCollection));
 			// The base builder runs against the same object, so its members land in this entry
 			// before anything below.
 			MetadataBuilder_104.Build(type);

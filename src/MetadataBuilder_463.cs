@@ -20,7 +20,7 @@ namespace App1.Wasm
 		internal static IBindableType Build(BindableType parent)
 		{
 			// The largest count here, 109. It is used only when there is no parent.
-			BindableType type = parent ?? new BindableType(standardPropertyCount: 109, type: typeof(Windows.UI.Xaml.Documents.Glyphs));
+			BindableType type = parent ?? new BindableType(typeDepth: 109, type: typeof(Windows.UI.Xaml.Documents.Glyphs));
 			// Base members are added before the activator and the Glyphs-specific properties.
 			MetadataBuilder_023.Build(type);
 

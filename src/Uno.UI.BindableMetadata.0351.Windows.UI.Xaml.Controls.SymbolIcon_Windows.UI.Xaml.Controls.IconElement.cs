@@ -38,9 +38,8 @@ namespace App1.Wasm
 		internal static Uno.UI.DataBinding.IBindableType Build(Uno.UI.DataBinding.BindableType parent)
 		{
 			var bindableType = parent ?? new Uno.UI.DataBinding.BindableType(
-				platformType: typeof(global::Windows.UI.Xaml.Controls.SymbolIcon),
-				treeWalker: null,
-				propertyCount: 0x65
+				type: typeof(global::Windows.UI.Xaml.Controls.SymbolIcon),
+				typeDepth: 0x65
 			);
 			// The IconElement builder must run before SymbolIcon's own properties are added, so
 			// inherited members come first. The capacity 0x65 (101) covers the inherited and own

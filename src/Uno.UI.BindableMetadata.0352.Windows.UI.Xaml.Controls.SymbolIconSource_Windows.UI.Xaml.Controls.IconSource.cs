@@ -38,9 +38,8 @@ namespace App1.Wasm
 		internal static Uno.UI.DataBinding.IBindableType Build(Uno.UI.DataBinding.BindableType parent)
 		{
 			var bindableType = parent ?? new Uno.UI.DataBinding.BindableType(
-				platformType: typeof(global::Windows.UI.Xaml.Controls.SymbolIconSource),
-				treeWalker: null,
-				propertyCount: 0x6
+				type: typeof(global::Windows.UI.Xaml.Controls.SymbolIconSource),
+				typeDepth: 0x6
 			);
 			// The IconSource builder fills the inherited part of this entry first. The capacity
 			// 0x6 (6) covers base and derived properties together.

@@ -38,9 +38,8 @@ namespace App1.Wasm
 		internal static Uno.UI.DataBinding.IBindableType Build(Uno.UI.DataBinding.BindableType parent)
 		{
 			var bindableType = parent ?? new Uno.UI.DataBinding.BindableType(
-				platformType: typeof(global::Windows.UI.Xaml.Controls.TextBlock),
-				treeWalker: null,
-				propertyCount: 0x85
+				type: typeof(global::Windows.UI.Xaml.Controls.TextBlock),
+				typeDepth: 0x85
 			);
 			// The FrameworkElement builder adds the inherited properties first. The capacity 0x85
 			// (133) is for the whole chain, not just the 34 TextBlock entries.

@@ -38,9 +38,8 @@ namespace App1.Wasm
 		internal static Uno.UI.DataBinding.IBindableType Build(Uno.UI.DataBinding.BindableType parent)
 		{
 			var bindableType = parent ?? new Uno.UI.DataBinding.BindableType(
-				platformType: typeof(global::Windows.UI.Xaml.Controls.TimePicker),
-				treeWalker: null,
-				propertyCount: 0x88
+				type: typeof(global::Windows.UI.Xaml.Controls.TimePicker),
+				typeDepth: 0x88
 			);
 			// The Control builder adds the inherited part first. The capacity 0x88 (136) is for
 			// the whole chain, of which 7 properties are TimePicker's own.

@@ -38,9 +38,8 @@ namespace App1.Wasm
 		internal static Uno.UI.DataBinding.IBindableType Build(Uno.UI.DataBinding.BindableType parent)
 		{
 			var bindableType = parent ?? new Uno.UI.DataBinding.BindableType(
-				platformType: typeof(global::Windows.UI.Xaml.Controls.TimePickerFlyoutPresenter),
-				treeWalker: null,
-				propertyCount: 0x88
+				type: typeof(global::Windows.UI.Xaml.Controls.TimePickerFlyoutPresenter),
+				typeDepth: 0x88
 			);
 			// The FlyoutPresenter builder fills this entry first. The capacity 0x88 (136) covers
 			// the inherited properties plus the one added here.

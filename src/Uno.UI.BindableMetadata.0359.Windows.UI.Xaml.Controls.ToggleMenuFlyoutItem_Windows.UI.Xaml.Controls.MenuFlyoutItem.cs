@@ -38,9 +38,8 @@ namespace App1.Wasm
 		internal static Uno.UI.DataBinding.IBindableType Build(Uno.UI.DataBinding.BindableType parent)
 		{
 			var bindableType = parent ?? new Uno.UI.DataBinding.BindableType(
-				platformType: typeof(global::Windows.UI.Xaml.Controls.ToggleMenuFlyoutItem),
-				treeWalker: null,
-				propertyCount: 0x88
+				type: typeof(global::Windows.UI.Xaml.Controls.ToggleMenuFlyoutItem),
+				typeDepth: 0x88
 			);
 			// The MenuFlyoutItem builder adds the inherited properties first. The capacity 0x88
 			// (136) covers them plus IsChecked.

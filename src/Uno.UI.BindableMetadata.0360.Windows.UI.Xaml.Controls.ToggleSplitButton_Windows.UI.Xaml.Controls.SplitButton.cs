@@ -38,9 +38,8 @@ namespace App1.Wasm
 		internal static Uno.UI.DataBinding.IBindableType Build(Uno.UI.DataBinding.BindableType parent)
 		{
 			var bindableType = parent ?? new Uno.UI.DataBinding.BindableType(
-				platformType: typeof(global::Windows.UI.Xaml.Controls.ToggleSplitButton),
-				treeWalker: null,
-				propertyCount: 0x8A
+				type: typeof(global::Windows.UI.Xaml.Controls.ToggleSplitButton),
+				typeDepth: 0x8A
 			);
 			// The SplitButton builder adds the inherited part first. The capacity 0x8A (138)
 			// covers the whole chain.

@@ -38,9 +38,8 @@ namespace App1.Wasm
 		internal static Uno.UI.DataBinding.IBindableType Build(Uno.UI.DataBinding.BindableType parent)
 		{
 			var bindableType = parent ?? new Uno.UI.DataBinding.BindableType(
-				platformType: typeof(global::Windows.UI.Xaml.Controls.ToggleSwitch),
-				treeWalker: null,
-				propertyCount: 0x89
+				type: typeof(global::Windows.UI.Xaml.Controls.ToggleSwitch),
+				typeDepth: 0x89
 			);
 			// The Control builder adds the inherited part first. The capacity 0x89 (137) covers it
 			// plus the 8 properties added here.

@@ -38,9 +38,8 @@ namespace App1.Wasm
 		internal static Uno.UI.DataBinding.IBindableType Build(Uno.UI.DataBinding.BindableType parent)
 		{
 			var bindableType = parent ?? new Uno.UI.DataBinding.BindableType(
-				platformType: typeof(global::Windows.UI.Xaml.Controls.ToolTip),
-				treeWalker: null,
-				propertyCount: 0x8D
+				type: typeof(global::Windows.UI.Xaml.Controls.ToolTip),
+				typeDepth: 0x8D
 			);
 			// The Control builder adds the inherited part first. The capacity 0x8D (141) is for
 			// the full chain.

@@ -4,6 +4,7 @@ using App1.Wasm;
 using Uno.UI.DataBinding;
 using Windows.UI.Xaml;
 using Windows.UI.Xaml.Automation.Peers;
+using Windows.UI.Xaml.Controls;
 using Windows.UI.Xaml.Data;
 using Windows.UI.Xaml.Documents;
 using Xunit;
@@ -97,6 +98,20 @@ namespace App1.Wasm.Tests
 		}
 
 		[Fact]
+		public void A_control_holds_its_own_control_and_element_members_and_only_a_creatable_one_has_an_activator()
+		{
+			var slider = _provider.GetBindableTypeByType(typeof(Slider));
+
+			Assert.Same(Slider.HeaderProperty, slider.GetProperty("Header").DependencyProperty);
+			Assert.Same(Control.IsEnabledProperty, slider.GetProperty("IsEnabled").DependencyProperty);
+			Assert.Same(FrameworkElement.WidthProperty, slider.GetProperty("Width").DependencyProperty);
+			Assert.Same(UIElement.OpacityProperty, slider.GetProperty("Opacity").DependencyProperty);
+			Assert.Null(_provider.GetBindableTypeByType(typeof(Control)).CreateInstance);
+			Assert.Null(_provider.GetBindableTypeByType(typeof(FrameworkElement)).CreateInstance);
+			Assert.IsType<Button>(_provider.GetBindableTypeByType(typeof(Button)).CreateInstance());
+		}
+
+		[Fact]
 		public void Every_known_type_gives_its_own_metadata_and_activator()
 		{
 			var known = typeof(DependencyObject).Assembly.GetTypes()
@@ -112,7 +127,7 @@ namespace App1.Wasm.Tests
 					Assert.Equal(pair.type, pair.metadata.CreateInstance().GetType());
 				}
 			});
-			Assert.Equal(138, known.Count);
+			Assert.Equal(305, known.Count);
 		}
 	}
 }

@@ -8,4 +8,8 @@ namespace Windows.Foundation
 	public struct Rect
 	{
 	}
+
+	public struct Size
+	{
+	}
 }

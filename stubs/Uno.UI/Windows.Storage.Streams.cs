@@ -1,8 +1,7 @@
 // Stand-in for the Uno.UI library: plain declarations of the Windows.Storage.Streams types that App1.Wasm's binding metadata names.
 namespace Windows.Storage.Streams
 {
-	// Imported by App1.Wasm's files; a namespace exists in an assembly only through a type.
-	internal static class NamespaceMarker
+	public interface IRandomAccessStreamReference
 	{
 	}
 }

@@ -37,6 +37,10 @@ namespace Windows.UI.Xaml.Data
 	{
 	}
 
+	public class ItemIndexRange
+	{
+	}
+
 	public class RelativeSource
 	{
 	}

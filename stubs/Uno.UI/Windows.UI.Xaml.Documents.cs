@@ -10,6 +10,10 @@ namespace Windows.UI.Xaml.Documents
 		public static global::Windows.UI.Xaml.DependencyProperty HorizontalTextAlignmentProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("HorizontalTextAlignment", typeof(object));
 	}
 
+	public class BlockCollection : global::Windows.UI.Xaml.DependencyObjectCollectionBase
+	{
+	}
+
 	public class Bold : global::Windows.UI.Xaml.Documents.Span
 	{
 	}
@@ -39,6 +43,20 @@ namespace Windows.UI.Xaml.Documents
 
 	public class ContentLinkProvider : global::Windows.UI.Xaml.DependencyObject
 	{
+	}
+
+	public class Glyphs : global::Windows.UI.Xaml.FrameworkElement
+	{
+		public static global::Windows.UI.Xaml.DependencyProperty FillProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("Fill", typeof(object));
+		public static global::Windows.UI.Xaml.DependencyProperty FontRenderingEmSizeProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("FontRenderingEmSize", typeof(double));
+		public static global::Windows.UI.Xaml.DependencyProperty FontUriProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("FontUri", typeof(object));
+		public static global::Windows.UI.Xaml.DependencyProperty IndicesProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("Indices", typeof(object));
+		public static global::Windows.UI.Xaml.DependencyProperty OriginXProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("OriginX", typeof(double));
+		public static global::Windows.UI.Xaml.DependencyProperty OriginYProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("OriginY", typeof(double));
+		public static global::Windows.UI.Xaml.DependencyProperty StyleSimulationsProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("StyleSimulations", typeof(object));
+		public static global::Windows.UI.Xaml.DependencyProperty UnicodeStringProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("UnicodeString", typeof(string));
+		public static global::Windows.UI.Xaml.DependencyProperty ColorFontPaletteIndexProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("ColorFontPaletteIndex", typeof(int));
+		public static global::Windows.UI.Xaml.DependencyProperty IsColorFontEnabledProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("IsColorFontEnabled", typeof(bool));
 	}
 
 	public class Hyperlink : global::Windows.UI.Xaml.Documents.Span
@@ -128,6 +146,10 @@ namespace Windows.UI.Xaml.Documents
 		public global::Windows.UI.Xaml.Documents.TextPointer ElementStart { get; }
 		public global::Windows.UI.Xaml.XamlRoot XamlRoot { get; set; }
 		public string Name { get; set; }
+	}
+
+	public class TextHighlighter
+	{
 	}
 
 	public class TextHighlighterBase : global::Windows.UI.Xaml.DependencyObject

@@ -3,6 +3,28 @@ namespace Windows.UI.Xaml.Media
 {
 	public class Brush : global::Windows.UI.Xaml.DependencyObject
 	{
+		public static global::Windows.UI.Xaml.DependencyProperty TransformProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("Transform", typeof(object));
+		public static global::Windows.UI.Xaml.DependencyProperty OpacityProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("Opacity", typeof(double));
+		public static global::Windows.UI.Xaml.DependencyProperty RelativeTransformProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("RelativeTransform", typeof(object));
+	}
+
+	public enum FillRule
+	{
+	}
+
+	public class Geometry : global::Windows.UI.Xaml.DependencyObject
+	{
+		public static global::Windows.UI.Xaml.DependencyProperty TransformProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("Transform", typeof(object));
+		public global::Windows.Foundation.Rect Bounds { get; }
+	}
+
+	public class GradientBrush : global::Windows.UI.Xaml.Media.Brush
+	{
+		public static global::Windows.UI.Xaml.DependencyProperty ColorInterpolationModeProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("ColorInterpolationMode", typeof(object));
+		public static global::Windows.UI.Xaml.DependencyProperty SpreadMethodProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("SpreadMethod", typeof(object));
+		public static global::Windows.UI.Xaml.DependencyProperty FallbackColorProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("FallbackColor", typeof(object));
+		public static global::Windows.UI.Xaml.DependencyProperty GradientStopsProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("GradientStops", typeof(object));
+		public static global::Windows.UI.Xaml.DependencyProperty MappingModeProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("MappingMode", typeof(object));
 	}
 
 	public class ImageSource
@@ -20,6 +42,20 @@ namespace Windows.UI.Xaml.Media
 		public static global::Windows.UI.Xaml.DependencyProperty SegmentsProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("Segments", typeof(object));
 		public static global::Windows.UI.Xaml.DependencyProperty IsFilledProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("IsFilled", typeof(bool));
 		public static global::Windows.UI.Xaml.DependencyProperty IsClosedProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("IsClosed", typeof(bool));
+	}
+
+	public class PathFigureCollection : global::Windows.UI.Xaml.DependencyObjectCollectionBase
+	{
+	}
+
+	public class PathGeometry : global::Windows.UI.Xaml.Media.Geometry
+	{
+		public static global::Windows.UI.Xaml.DependencyProperty FillRuleProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("FillRule", typeof(object));
+		public static global::Windows.UI.Xaml.DependencyProperty FiguresProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("Figures", typeof(object));
+	}
+
+	public class PathSegmentCollection : global::Windows.UI.Xaml.DependencyObjectCollectionBase
+	{
 	}
 
 	public class PlaneProjection : global::Windows.UI.Xaml.Media.Projection
@@ -43,17 +79,30 @@ namespace Windows.UI.Xaml.Media
 	{
 	}
 
-	public class RectangleGeometry : global::Windows.UI.Xaml.DependencyObject
+	public class RectangleGeometry : global::Windows.UI.Xaml.Media.Geometry
 	{
+		public static global::Windows.UI.Xaml.DependencyProperty RectProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("Rect", typeof(object));
 	}
 
 	public class Shadow : global::Windows.UI.Xaml.DependencyObject
 	{
 	}
 
+	public class SolidColorBrush : global::Windows.UI.Xaml.Media.Brush
+	{
+		public static global::Windows.UI.Xaml.DependencyProperty ColorProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("Color", typeof(object));
+	}
+
 	public class ThemeShadow : global::Windows.UI.Xaml.Media.Shadow
 	{
 		public global::Windows.UI.Xaml.UIElementWeakCollection Receivers { get; }
+	}
+
+	public class TileBrush : global::Windows.UI.Xaml.Media.Brush
+	{
+		public static global::Windows.UI.Xaml.DependencyProperty AlignmentXProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("AlignmentX", typeof(object));
+		public static global::Windows.UI.Xaml.DependencyProperty AlignmentYProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("AlignmentY", typeof(object));
+		public static global::Windows.UI.Xaml.DependencyProperty StretchProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("Stretch", typeof(object));
 	}
 
 	public class TimelineMarker : global::Windows.UI.Xaml.DependencyObject

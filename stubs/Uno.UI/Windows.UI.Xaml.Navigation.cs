@@ -1,8 +1,7 @@
 // Stand-in for the Uno.UI library: plain declarations of the Windows.UI.Xaml.Navigation types that App1.Wasm's binding metadata names.
 namespace Windows.UI.Xaml.Navigation
 {
-	// Imported by App1.Wasm's files; a namespace exists in an assembly only through a type.
-	internal static class NamespaceMarker
+	public enum NavigationCacheMode
 	{
 	}
 }

@@ -1,0 +1,24 @@
+namespace App1.Wasm
+{
+	internal static class MetadataBuilder_248
+	{
+		internal static global::Uno.UI.DataBinding.IBindableType Build()
+		{
+			return Build(null);
+		}
+
+		internal static global::Uno.UI.DataBinding.IBindableType Build(global::Uno.UI.DataBinding.BindableType parent)
+		{
+			var target = parent ?? new global::Uno.UI.DataBinding.BindableType(135, typeof(global::Windows.UI.Xaml.Controls.FlyoutPresenter));
+			MetadataBuilder_026.Build(target);
+			if (parent == null)
+			{
+				target.AddActivator(CreateInstance);
+			}
+			target.AddProperty(global::Windows.UI.Xaml.Controls.FlyoutPresenter.IsDefaultShadowEnabledProperty);
+			return target;
+		}
+
+		private static object CreateInstance() => new global::Windows.UI.Xaml.Controls.FlyoutPresenter();
+	}
+}
