@@ -7,6 +7,7 @@ using Windows.UI.Xaml.Automation.Peers;
 using Windows.UI.Xaml.Controls;
 using Windows.UI.Xaml.Data;
 using Windows.UI.Xaml.Documents;
+using Windows.UI.Xaml.Media.Animation;
 using Xunit;
 
 namespace App1.Wasm.Tests
@@ -112,6 +113,17 @@ namespace App1.Wasm.Tests
 		}
 
 		[Fact]
+		public void A_storyboard_holds_the_timeline_members_and_only_the_storyboard_has_an_activator()
+		{
+			var storyboard = _provider.GetBindableTypeByType(typeof(Storyboard));
+
+			Assert.Same(Timeline.AutoReverseProperty, storyboard.GetProperty("AutoReverse").DependencyProperty);
+			Assert.Null(storyboard.GetProperty("Children").Setter);
+			Assert.Null(_provider.GetBindableTypeByType(typeof(Timeline)).CreateInstance);
+			Assert.IsType<Storyboard>(storyboard.CreateInstance());
+		}
+
+		[Fact]
 		public void Every_known_type_gives_its_own_metadata_and_activator()
 		{
 			var known = typeof(DependencyObject).Assembly.GetTypes()
@@ -127,7 +139,7 @@ namespace App1.Wasm.Tests
 					Assert.Equal(pair.type, pair.metadata.CreateInstance().GetType());
 				}
 			});
-			Assert.Equal(305, known.Count);
+			Assert.Equal(381, known.Count);
 		}
 	}
 }

@@ -307,7 +307,7 @@ namespace Microsoft.UI.Xaml.Controls
 		public static global::Windows.UI.Xaml.DependencyProperty IndeterminateSourceProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("IndeterminateSource", typeof(object));
 		public static global::Windows.UI.Xaml.DependencyProperty IsActiveProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("IsActive", typeof(bool));
 		public static global::Windows.UI.Xaml.DependencyProperty IsIndeterminateProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("IsIndeterminate", typeof(bool));
-		public static global::Windows.UI.Xaml.DependencyProperty ValueProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("Value", typeof(double));
+		public static global::Windows.UI.Xaml.DependencyProperty ValueProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("Value", typeof(object));
 		public static global::Windows.UI.Xaml.DependencyProperty MaximumProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("Maximum", typeof(double));
 		public static global::Windows.UI.Xaml.DependencyProperty MinimumProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("Minimum", typeof(double));
 	}

@@ -12,6 +12,10 @@ namespace Windows.UI.Xaml.Media
 	{
 	}
 
+	public class GeneralTransform
+	{
+	}
+
 	public class Geometry : global::Windows.UI.Xaml.DependencyObject
 	{
 		public static global::Windows.UI.Xaml.DependencyProperty TransformProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("Transform", typeof(object));
@@ -27,13 +31,22 @@ namespace Windows.UI.Xaml.Media
 		public static global::Windows.UI.Xaml.DependencyProperty MappingModeProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("MappingMode", typeof(object));
 	}
 
-	public class ImageSource
+	public class ImageSource : global::Windows.UI.Xaml.DependencyObject
+	{
+	}
+
+	public struct Matrix
 	{
 	}
 
 	public class Matrix3DProjection : global::Windows.UI.Xaml.Media.Projection
 	{
 		public static global::Windows.UI.Xaml.DependencyProperty ProjectionMatrixProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("ProjectionMatrix", typeof(object));
+	}
+
+	public class MatrixTransform : global::Windows.UI.Xaml.Media.Transform
+	{
+		public static global::Windows.UI.Xaml.DependencyProperty MatrixProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("Matrix", typeof(object));
 	}
 
 	public class PathFigure : global::Windows.UI.Xaml.DependencyObject
@@ -52,6 +65,10 @@ namespace Windows.UI.Xaml.Media
 	{
 		public static global::Windows.UI.Xaml.DependencyProperty FillRuleProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("FillRule", typeof(object));
 		public static global::Windows.UI.Xaml.DependencyProperty FiguresProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("Figures", typeof(object));
+	}
+
+	public class PathSegment : global::Windows.UI.Xaml.DependencyObject
+	{
 	}
 
 	public class PathSegmentCollection : global::Windows.UI.Xaml.DependencyObjectCollectionBase
@@ -75,8 +92,29 @@ namespace Windows.UI.Xaml.Media
 		public static global::Windows.UI.Xaml.DependencyProperty RotationZProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("RotationZ", typeof(double));
 	}
 
+	public class PolyBezierSegment : global::Windows.UI.Xaml.Media.PathSegment
+	{
+		public static global::Windows.UI.Xaml.DependencyProperty PointsProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("Points", typeof(object));
+	}
+
+	public class PolyLineSegment : global::Windows.UI.Xaml.Media.PathSegment
+	{
+		public static global::Windows.UI.Xaml.DependencyProperty PointsProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("Points", typeof(object));
+	}
+
+	public class PolyQuadraticBezierSegment : global::Windows.UI.Xaml.Media.PathSegment
+	{
+		public static global::Windows.UI.Xaml.DependencyProperty PointsProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("Points", typeof(object));
+	}
+
 	public class Projection : global::Windows.UI.Xaml.DependencyObject
 	{
+	}
+
+	public class QuadraticBezierSegment : global::Windows.UI.Xaml.Media.PathSegment
+	{
+		public static global::Windows.UI.Xaml.DependencyProperty Point1Property { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("Point1", typeof(object));
+		public static global::Windows.UI.Xaml.DependencyProperty Point2Property { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("Point2", typeof(object));
 	}
 
 	public class RectangleGeometry : global::Windows.UI.Xaml.Media.Geometry
@@ -84,8 +122,47 @@ namespace Windows.UI.Xaml.Media
 		public static global::Windows.UI.Xaml.DependencyProperty RectProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("Rect", typeof(object));
 	}
 
+	public class RevealBackgroundBrush : global::Windows.UI.Xaml.Media.RevealBrush
+	{
+	}
+
+	public class RevealBorderBrush : global::Windows.UI.Xaml.Media.RevealBrush
+	{
+	}
+
+	public class RevealBrush : global::Windows.UI.Xaml.Media.XamlCompositionBrushBase
+	{
+		public static global::Windows.UI.Xaml.DependencyProperty AlwaysUseFallbackProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("AlwaysUseFallback", typeof(bool));
+		public static global::Windows.UI.Xaml.DependencyProperty ColorProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("Color", typeof(object));
+		public static global::Windows.UI.Xaml.DependencyProperty StateProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("State", typeof(object));
+		public static global::Windows.UI.Xaml.DependencyProperty TargetThemeProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("TargetTheme", typeof(object));
+	}
+
+	public class RotateTransform : global::Windows.UI.Xaml.Media.Transform
+	{
+		public static global::Windows.UI.Xaml.DependencyProperty CenterYProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("CenterY", typeof(double));
+		public static global::Windows.UI.Xaml.DependencyProperty CenterXProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("CenterX", typeof(double));
+		public static global::Windows.UI.Xaml.DependencyProperty AngleProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("Angle", typeof(double));
+	}
+
+	public class ScaleTransform : global::Windows.UI.Xaml.Media.Transform
+	{
+		public static global::Windows.UI.Xaml.DependencyProperty CenterYProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("CenterY", typeof(double));
+		public static global::Windows.UI.Xaml.DependencyProperty CenterXProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("CenterX", typeof(double));
+		public static global::Windows.UI.Xaml.DependencyProperty ScaleXProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("ScaleX", typeof(double));
+		public static global::Windows.UI.Xaml.DependencyProperty ScaleYProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("ScaleY", typeof(double));
+	}
+
 	public class Shadow : global::Windows.UI.Xaml.DependencyObject
 	{
+	}
+
+	public class SkewTransform : global::Windows.UI.Xaml.Media.Transform
+	{
+		public static global::Windows.UI.Xaml.DependencyProperty CenterYProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("CenterY", typeof(double));
+		public static global::Windows.UI.Xaml.DependencyProperty CenterXProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("CenterX", typeof(double));
+		public static global::Windows.UI.Xaml.DependencyProperty AngleXProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("AngleX", typeof(double));
+		public static global::Windows.UI.Xaml.DependencyProperty AngleYProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("AngleY", typeof(double));
 	}
 
 	public class SolidColorBrush : global::Windows.UI.Xaml.Media.Brush
@@ -110,5 +187,27 @@ namespace Windows.UI.Xaml.Media
 		public static global::Windows.UI.Xaml.DependencyProperty TextProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("Text", typeof(string));
 		public static global::Windows.UI.Xaml.DependencyProperty TimeProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("Time", typeof(object));
 		public static global::Windows.UI.Xaml.DependencyProperty TypeProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("Type", typeof(object));
+	}
+
+	public class Transform : global::Windows.UI.Xaml.DependencyObject
+	{
+		public global::Windows.UI.Xaml.Media.GeneralTransform Inverse { get; }
+	}
+
+	public class TransformGroup : global::Windows.UI.Xaml.Media.Transform
+	{
+		public static global::Windows.UI.Xaml.DependencyProperty ChildrenProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("Children", typeof(object));
+		public global::Windows.UI.Xaml.Media.Matrix Value { get; }
+	}
+
+	public class TranslateTransform : global::Windows.UI.Xaml.Media.Transform
+	{
+		public static global::Windows.UI.Xaml.DependencyProperty XProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("X", typeof(double));
+		public static global::Windows.UI.Xaml.DependencyProperty YProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("Y", typeof(double));
+	}
+
+	public class XamlCompositionBrushBase : global::Windows.UI.Xaml.Media.Brush
+	{
+		public static global::Windows.UI.Xaml.DependencyProperty FallbackColorProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("FallbackColor", typeof(object));
 	}
 }

@@ -4,4 +4,11 @@ namespace Windows.UI.Xaml.Navigation
 	public enum NavigationCacheMode
 	{
 	}
+
+	public class PageStackEntry : global::Windows.UI.Xaml.DependencyObject
+	{
+		public static global::Windows.UI.Xaml.DependencyProperty SourcePageTypeProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("SourcePageType", typeof(object));
+		public global::Windows.UI.Xaml.Media.Animation.NavigationTransitionInfo NavigationTransitionInfo { get; }
+		public object Parameter { get; }
+	}
 }
