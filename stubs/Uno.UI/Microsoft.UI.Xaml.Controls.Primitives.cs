@@ -3,7 +3,7 @@ namespace Microsoft.UI.Xaml.Controls.Primitives
 {
 	public class ColorPickerSlider : global::Windows.UI.Xaml.Controls.Slider
 	{
-		public static global::Windows.UI.Xaml.DependencyProperty ColorChannelProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("ColorChannel", typeof(int));
+		public static global::Windows.UI.Xaml.DependencyProperty ColorChannelProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("ColorChannel", typeof(object));
 	}
 
 	public class ColorPickerSliderAutomationPeer : global::Windows.UI.Xaml.Automation.Peers.AutomationPeer

@@ -128,7 +128,7 @@ namespace Microsoft.UI.Xaml.Controls
 	{
 		public static global::Windows.UI.Xaml.DependencyProperty PaneTitleProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("PaneTitle", typeof(string));
 		public static global::Windows.UI.Xaml.DependencyProperty AlwaysShowHeaderProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("AlwaysShowHeader", typeof(bool));
-		public static global::Windows.UI.Xaml.DependencyProperty AutoSuggestBoxProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("AutoSuggestBox", typeof(bool));
+		public static global::Windows.UI.Xaml.DependencyProperty AutoSuggestBoxProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("AutoSuggestBox", typeof(object));
 		public static global::Windows.UI.Xaml.DependencyProperty CompactModeThresholdWidthProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("CompactModeThresholdWidth", typeof(double));
 		public static global::Windows.UI.Xaml.DependencyProperty CompactPaneLengthProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("CompactPaneLength", typeof(double));
 		public static global::Windows.UI.Xaml.DependencyProperty ContentOverlayProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("ContentOverlay", typeof(object));

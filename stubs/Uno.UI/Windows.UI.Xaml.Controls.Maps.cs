@@ -41,7 +41,7 @@ namespace Windows.UI.Xaml.Controls.Maps
 		public static global::Windows.UI.Xaml.DependencyProperty CanZoomInProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("CanZoomIn", typeof(bool));
 		public static global::Windows.UI.Xaml.DependencyProperty CanZoomOutProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("CanZoomOut", typeof(bool));
 		public static global::Windows.UI.Xaml.DependencyProperty CanTiltDownProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("CanTiltDown", typeof(bool));
-		public static global::Windows.UI.Xaml.DependencyProperty CenterProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("Center", typeof(double));
+		public static global::Windows.UI.Xaml.DependencyProperty CenterProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("Center", typeof(object));
 		public static global::Windows.UI.Xaml.DependencyProperty ChildrenProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("Children", typeof(object));
 		public static global::Windows.UI.Xaml.DependencyProperty ColorSchemeProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("ColorScheme", typeof(object));
 		public static global::Windows.UI.Xaml.DependencyProperty DesiredPitchProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("DesiredPitch", typeof(double));

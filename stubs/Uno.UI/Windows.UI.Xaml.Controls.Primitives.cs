@@ -82,7 +82,7 @@ namespace Windows.UI.Xaml.Controls.Primitives
 		public static global::Windows.UI.Xaml.DependencyProperty AreOpenCloseAnimationsEnabledProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("AreOpenCloseAnimationsEnabled", typeof(bool));
 		public static global::Windows.UI.Xaml.DependencyProperty InputDevicePrefersPrimaryCommandsProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("InputDevicePrefersPrimaryCommands", typeof(bool));
 		public static global::Windows.UI.Xaml.DependencyProperty IsOpenProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("IsOpen", typeof(bool));
-		public static global::Windows.UI.Xaml.DependencyProperty ShowModeProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("ShowMode", typeof(bool));
+		public static global::Windows.UI.Xaml.DependencyProperty ShowModeProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("ShowMode", typeof(object));
 		public static global::Windows.UI.Xaml.DependencyProperty TargetProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("Target", typeof(object));
 		public static global::Windows.UI.Xaml.DependencyProperty ShouldConstrainToRootBoundsProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("ShouldConstrainToRootBounds", typeof(bool));
 		public static global::Windows.UI.Xaml.DependencyProperty PlacementProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("Placement", typeof(object));
@@ -111,7 +111,7 @@ namespace Windows.UI.Xaml.Controls.Primitives
 		public static global::Windows.UI.Xaml.DependencyProperty PointerOverBackgroundProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("PointerOverBackground", typeof(object));
 		public static global::Windows.UI.Xaml.DependencyProperty ReorderHintOffsetProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("ReorderHintOffset", typeof(double));
 		public static global::Windows.UI.Xaml.DependencyProperty SelectedBackgroundProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("SelectedBackground", typeof(object));
-		public static global::Windows.UI.Xaml.DependencyProperty SelectedBorderThicknessProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("SelectedBorderThickness", typeof(double));
+		public static global::Windows.UI.Xaml.DependencyProperty SelectedBorderThicknessProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("SelectedBorderThickness", typeof(object));
 		public static global::Windows.UI.Xaml.DependencyProperty SelectedForegroundProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("SelectedForeground", typeof(object));
 		public static global::Windows.UI.Xaml.DependencyProperty SelectedPointerOverBackgroundProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("SelectedPointerOverBackground", typeof(object));
 		public static global::Windows.UI.Xaml.DependencyProperty SelectedPointerOverBorderBrushProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("SelectedPointerOverBorderBrush", typeof(object));

@@ -55,7 +55,7 @@ namespace Windows.UI.Xaml.Controls
 		public static global::Windows.UI.Xaml.DependencyProperty CalendarIdentifierProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("CalendarIdentifier", typeof(string));
 		public static global::Windows.UI.Xaml.DependencyProperty CalendarItemBackgroundProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("CalendarItemBackground", typeof(object));
 		public static global::Windows.UI.Xaml.DependencyProperty CalendarItemBorderBrushProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("CalendarItemBorderBrush", typeof(object));
-		public static global::Windows.UI.Xaml.DependencyProperty CalendarItemBorderThicknessProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("CalendarItemBorderThickness", typeof(double));
+		public static global::Windows.UI.Xaml.DependencyProperty CalendarItemBorderThicknessProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("CalendarItemBorderThickness", typeof(object));
 		public static global::Windows.UI.Xaml.DependencyProperty CalendarItemForegroundProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("CalendarItemForeground", typeof(object));
 		public static global::Windows.UI.Xaml.DependencyProperty CalendarViewDayItemStyleProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("CalendarViewDayItemStyle", typeof(object));
 		public static global::Windows.UI.Xaml.DependencyProperty DayItemFontFamilyProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("DayItemFontFamily", typeof(object));
@@ -189,7 +189,7 @@ namespace Windows.UI.Xaml.Controls
 		public static global::Windows.UI.Xaml.DependencyProperty CommandBarOverflowPresenterStyleProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("CommandBarOverflowPresenterStyle", typeof(object));
 		public static global::Windows.UI.Xaml.DependencyProperty OverflowButtonVisibilityProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("OverflowButtonVisibility", typeof(object));
 		public static global::Windows.UI.Xaml.DependencyProperty IsDynamicOverflowEnabledProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("IsDynamicOverflowEnabled", typeof(bool));
-		public static global::Windows.UI.Xaml.DependencyProperty DefaultLabelPositionProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("DefaultLabelPosition", typeof(double));
+		public static global::Windows.UI.Xaml.DependencyProperty DefaultLabelPositionProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("DefaultLabelPosition", typeof(object));
 		public global::Windows.UI.Xaml.Controls.Primitives.CommandBarTemplateSettings CommandBarTemplateSettings { get; }
 	}
 
@@ -237,7 +237,7 @@ namespace Windows.UI.Xaml.Controls
 	public class ContentPresenter : global::Windows.UI.Xaml.FrameworkElement
 	{
 		public static global::Windows.UI.Xaml.DependencyProperty PaddingProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("Padding", typeof(object));
-		public static global::Windows.UI.Xaml.DependencyProperty BorderThicknessProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("BorderThickness", typeof(double));
+		public static global::Windows.UI.Xaml.DependencyProperty BorderThicknessProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("BorderThickness", typeof(object));
 		public static global::Windows.UI.Xaml.DependencyProperty BorderBrushProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("BorderBrush", typeof(object));
 		public static global::Windows.UI.Xaml.DependencyProperty CornerRadiusProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("CornerRadius", typeof(object));
 		public static global::Windows.UI.Xaml.DependencyProperty CharacterSpacingProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("CharacterSpacing", typeof(int));
@@ -286,7 +286,7 @@ namespace Windows.UI.Xaml.Controls
 		public static global::Windows.UI.Xaml.DependencyProperty VerticalContentAlignmentProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("VerticalContentAlignment", typeof(object));
 		public static global::Windows.UI.Xaml.DependencyProperty BackgroundProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("Background", typeof(object));
 		public static global::Windows.UI.Xaml.DependencyProperty BackgroundSizingProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("BackgroundSizing", typeof(object));
-		public static global::Windows.UI.Xaml.DependencyProperty BorderThicknessProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("BorderThickness", typeof(double));
+		public static global::Windows.UI.Xaml.DependencyProperty BorderThicknessProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("BorderThickness", typeof(object));
 		public static global::Windows.UI.Xaml.DependencyProperty BorderBrushProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("BorderBrush", typeof(object));
 		public static global::Windows.UI.Xaml.DependencyProperty CornerRadiusProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("CornerRadius", typeof(object));
 		public static global::Windows.UI.Xaml.DependencyProperty DefaultStyleKeyProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("DefaultStyleKey", typeof(object));
@@ -327,8 +327,8 @@ namespace Windows.UI.Xaml.Controls
 		public static global::Windows.UI.Xaml.DependencyProperty DayVisibleProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("DayVisible", typeof(bool));
 		public static global::Windows.UI.Xaml.DependencyProperty MonthVisibleProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("MonthVisible", typeof(bool));
 		public static global::Windows.UI.Xaml.DependencyProperty YearVisibleProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("YearVisible", typeof(bool));
-		public static global::Windows.UI.Xaml.DependencyProperty MaxYearProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("MaxYear", typeof(int));
-		public static global::Windows.UI.Xaml.DependencyProperty MinYearProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("MinYear", typeof(int));
+		public static global::Windows.UI.Xaml.DependencyProperty MaxYearProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("MaxYear", typeof(object));
+		public static global::Windows.UI.Xaml.DependencyProperty MinYearProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("MinYear", typeof(object));
 		public static global::Windows.UI.Xaml.DependencyProperty HeaderProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("Header", typeof(object));
 		public static global::Windows.UI.Xaml.DependencyProperty HeaderTemplateProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("HeaderTemplate", typeof(object));
 		public static global::Windows.UI.Xaml.DependencyProperty LightDismissOverlayModeProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("LightDismissOverlayMode", typeof(object));
@@ -344,8 +344,8 @@ namespace Windows.UI.Xaml.Controls
 		public static global::Windows.UI.Xaml.DependencyProperty DayVisibleProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("DayVisible", typeof(bool));
 		public static global::Windows.UI.Xaml.DependencyProperty MonthVisibleProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("MonthVisible", typeof(bool));
 		public static global::Windows.UI.Xaml.DependencyProperty YearVisibleProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("YearVisible", typeof(bool));
-		public static global::Windows.UI.Xaml.DependencyProperty MaxYearProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("MaxYear", typeof(int));
-		public static global::Windows.UI.Xaml.DependencyProperty MinYearProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("MinYear", typeof(int));
+		public static global::Windows.UI.Xaml.DependencyProperty MaxYearProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("MaxYear", typeof(object));
+		public static global::Windows.UI.Xaml.DependencyProperty MinYearProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("MinYear", typeof(object));
 	}
 
 	public class DatePickerFlyoutItem : global::Windows.UI.Xaml.DependencyObject
@@ -361,8 +361,8 @@ namespace Windows.UI.Xaml.Controls
 		public static global::Windows.UI.Xaml.DependencyProperty DayVisibleProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("DayVisible", typeof(bool));
 		public static global::Windows.UI.Xaml.DependencyProperty MonthVisibleProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("MonthVisible", typeof(bool));
 		public static global::Windows.UI.Xaml.DependencyProperty YearVisibleProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("YearVisible", typeof(bool));
-		public static global::Windows.UI.Xaml.DependencyProperty MaxYearProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("MaxYear", typeof(int));
-		public static global::Windows.UI.Xaml.DependencyProperty MinYearProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("MinYear", typeof(int));
+		public static global::Windows.UI.Xaml.DependencyProperty MaxYearProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("MaxYear", typeof(object));
+		public static global::Windows.UI.Xaml.DependencyProperty MinYearProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("MinYear", typeof(object));
 	}
 
 	public class DropDownButton : global::Windows.UI.Xaml.Controls.Button
@@ -544,7 +544,7 @@ namespace Windows.UI.Xaml.Controls
 	{
 		public static global::Windows.UI.Xaml.DependencyProperty ChildrenTransitionsProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("ChildrenTransitions", typeof(object));
 		public static global::Windows.UI.Xaml.DependencyProperty PaddingProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("Padding", typeof(object));
-		public static global::Windows.UI.Xaml.DependencyProperty BorderThicknessProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("BorderThickness", typeof(double));
+		public static global::Windows.UI.Xaml.DependencyProperty BorderThicknessProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("BorderThickness", typeof(object));
 		public static global::Windows.UI.Xaml.DependencyProperty BorderBrushProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("BorderBrush", typeof(object));
 		public static global::Windows.UI.Xaml.DependencyProperty CornerRadiusProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("CornerRadius", typeof(object));
 		public static global::Windows.UI.Xaml.DependencyProperty IsItemsHostProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("IsItemsHost", typeof(bool));

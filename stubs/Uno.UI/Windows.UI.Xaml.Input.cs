@@ -19,7 +19,7 @@ namespace Windows.UI.Xaml.Input
 	{
 		public static global::Windows.UI.Xaml.DependencyProperty ScopeOwnerProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("ScopeOwner", typeof(object));
 		public static global::Windows.UI.Xaml.DependencyProperty ModifiersProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("Modifiers", typeof(object));
-		public static global::Windows.UI.Xaml.DependencyProperty KeyProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("Key", typeof(string));
+		public static global::Windows.UI.Xaml.DependencyProperty KeyProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("Key", typeof(object));
 		public static global::Windows.UI.Xaml.DependencyProperty IsEnabledProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("IsEnabled", typeof(bool));
 	}
 }

@@ -51,8 +51,8 @@ namespace Windows.UI.Xaml
 		public static global::Windows.UI.Xaml.DependencyProperty RequestedThemeProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("RequestedTheme", typeof(object));
 		public static global::Windows.UI.Xaml.DependencyProperty AllowFocusOnInteractionProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("AllowFocusOnInteraction", typeof(bool));
 		public static global::Windows.UI.Xaml.DependencyProperty FocusVisualMarginProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("FocusVisualMargin", typeof(object));
-		public static global::Windows.UI.Xaml.DependencyProperty FocusVisualSecondaryThicknessProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("FocusVisualSecondaryThickness", typeof(double));
-		public static global::Windows.UI.Xaml.DependencyProperty FocusVisualPrimaryThicknessProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("FocusVisualPrimaryThickness", typeof(double));
+		public static global::Windows.UI.Xaml.DependencyProperty FocusVisualSecondaryThicknessProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("FocusVisualSecondaryThickness", typeof(object));
+		public static global::Windows.UI.Xaml.DependencyProperty FocusVisualPrimaryThicknessProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("FocusVisualPrimaryThickness", typeof(object));
 		public static global::Windows.UI.Xaml.DependencyProperty FocusVisualSecondaryBrushProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("FocusVisualSecondaryBrush", typeof(object));
 		public static global::Windows.UI.Xaml.DependencyProperty FocusVisualPrimaryBrushProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("FocusVisualPrimaryBrush", typeof(object));
 		public static global::Windows.UI.Xaml.DependencyProperty AllowFocusWhenDisabledProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("AllowFocusWhenDisabled", typeof(bool));
