@@ -47,7 +47,7 @@ foreach (var pair in args[1..])
 	{
 		property.Setter(instance, target.IsPrimitive ? Convert.ChangeType(text, target, CultureInfo.InvariantCulture) : text, null);
 	}
-	catch (Exception e) when (e is FormatException || e is InvalidCastException)
+	catch (Exception e) when (e is FormatException || e is InvalidCastException || e is OverflowException)
 	{
 		Console.WriteLine($"{name}: '{text}' is no {property.PropertyType}.");
 		continue;

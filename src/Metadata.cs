@@ -493,29 +493,23 @@ namespace App1.Wasm
 			=> ((global::Windows.UI.Xaml.Controls.WrapPanel)instance).ItemWidth;
 
 		/// <summary>
-		/// ItemWidth is nullable, but a null value is still skipped here. A binding that yields
-		/// null leaves the previous width in place instead of clearing it.
+		/// ItemWidth is nullable, so a null value is written as is: a binding that yields null
+		/// clears the width.
 		/// </summary>
 		static void SetItemWidth(object instance, object value, global::System.Nullable<global::Windows.UI.Xaml.DependencyPropertyValuePrecedences> precedence)
 		{
-			if (value != null)
-			{
-				((global::Windows.UI.Xaml.Controls.WrapPanel)instance).ItemWidth = (global::System.Nullable<System.Single>)value;
-			}
+			((global::Windows.UI.Xaml.Controls.WrapPanel)instance).ItemWidth = (global::System.Nullable<System.Single>)value;
 		}
 
 		static object GetItemHeight(object instance, global::System.Nullable<global::Windows.UI.Xaml.DependencyPropertyValuePrecedences> precedence)
 			=> ((global::Windows.UI.Xaml.Controls.WrapPanel)instance).ItemHeight;
 
 		/// <summary>
-		/// Same null rule as ItemWidth: a null value leaves ItemHeight unchanged.
+		/// Same null rule as ItemWidth: a null value clears ItemHeight.
 		/// </summary>
 		static void SetItemHeight(object instance, object value, global::System.Nullable<global::Windows.UI.Xaml.DependencyPropertyValuePrecedences> precedence)
 		{
-			if (value != null)
-			{
-				((global::Windows.UI.Xaml.Controls.WrapPanel)instance).ItemHeight = (global::System.Nullable<System.Single>)value;
-			}
+			((global::Windows.UI.Xaml.Controls.WrapPanel)instance).ItemHeight = (global::System.Nullable<System.Single>)value;
 		}
 	}
 	internal static class MetadataBuilder_389

@@ -37,7 +37,7 @@ namespace App1.Wasm.Tests
 		}
 
 		[Fact]
-		public void Plain_properties_are_read_and_written_through_their_delegates()
+		public void Plain_properties_are_read_and_written_through_their_delegates_and_a_nullable_one_is_cleared_by_null()
 		{
 			var metadata = _provider.GetBindableTypeByType(typeof(Binding));
 			var binding = (Binding)metadata.CreateInstance();
@@ -53,6 +53,14 @@ namespace App1.Wasm.Tests
 			Assert.Equal((BindingMode)1, mode.Getter(binding, null));
 			Assert.Null(_provider.GetBindableTypeByType(typeof(Run)).GetProperty("ContentStart").Setter);
 			Assert.Null(metadata.GetProperty("Nothing"));
+
+			var wrapPanel = _provider.GetBindableTypeByType(typeof(WrapPanel));
+			var panel = (WrapPanel)wrapPanel.CreateInstance();
+			var itemWidth = wrapPanel.GetProperty("ItemWidth");
+			itemWidth.Setter(panel, 12.5f, null);
+			Assert.Equal(12.5f, itemWidth.Getter(panel, null));
+			itemWidth.Setter(panel, null, null);
+			Assert.Null(panel.ItemWidth);
 		}
 
 		[Fact]
